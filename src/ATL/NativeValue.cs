@@ -1,0 +1,25 @@
+#pragma warning disable 109, 114, 219, 429, 168, 162
+
+namespace ATL
+{
+    /// <summary>
+    /// Fixed 4-byte sequential layout. Copying and destruction are done through raw pointers by
+    /// Module1.uo and Module1.tc.
+    /// </summary>
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Size = 4)]
+    [global::Microsoft.VisualC.MiscellaneousBits(64)]
+    [global::System.Runtime.CompilerServices.NativeCppClass]
+    [global::Microsoft.VisualC.DebugInfoInPDB]
+    internal struct NativeValue
+    {
+        public static unsafe void CopyNative(NativeValue* target, NativeValue* source)
+        {
+            Module1.uo(target, source);
+        }
+
+        public static unsafe void DestroyNative(NativeValue* target)
+        {
+            Module1.tc(target);
+        }
+	}
+}

@@ -1,0 +1,64 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime;
+using System.Collections.Generic;
+using Microsoft.VisualC;
+
+internal partial class DxfWraper : IDisposable
+{
+	/// <summary>
+	/// Native handle that every count method passes through. It must be valid whenever those
+	/// methods are called.
+	/// </summary>
+	private unsafe CDxf* _dxf;
+
+	public List<CLine> lstLines;
+
+	public List<CPolyLine> lstPolyLines;
+
+	public List<CCircle> lstCircles;
+
+	public List<CArc> lstArcs;
+
+	public unsafe uint LineCount()
+	{
+		uint result = Module1.ss(this._dxf);
+		return result;
+	}
+
+	public unsafe uint PolyLineCount()
+	{
+		uint result = Module1.sv(this._dxf);
+		return result;
+	}
+
+	public unsafe uint CircleCount()
+	{
+		uint result = Module1.st(this._dxf);
+		return result;
+	}
+
+	public unsafe uint ArcCount()
+	{
+		uint result = Module1.su(this._dxf);
+		return result;
+	}
+
+	/// <summary>
+	/// Native teardown runs only on explicit disposal. No finalizer is shown, so a DxfWraper that
+	/// is never disposed never releases _dxf through this path.
+	/// </summary>
+	protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+	{
+		if (disposing)
+		{
+			this.aas();
+		}
+	}
+
+	public void Dispose()
+	{
+		this.Dispose(true);
+		GC.SuppressFinalize(this);
+	}
+}
