@@ -65,7 +65,7 @@ namespace mach_plugin
 					if (dlgSaveFile.FileName != "" && !File.Exists(dlgSaveFile.FileName) )
 					{
 						tchSaveFileName = dlgSaveFile.FileName;
-						lblAnyPath.Text= tchSaveFileName;
+						lblTchFile.Text= tchSaveFileName;
 						// The file is created and closed first, then reopened for writing with
 						// CreateText.
 						File.Create(tchSaveFileName).Close(); 
@@ -198,7 +198,7 @@ namespace mach_plugin
 					if (dlgSaveFile.FileName != "" && !File.Exists(dlgSaveFile.FileName) )
 					{
 						tchSaveFileName = dlgSaveFile.FileName;
-						lblAnyPath.Text= tchSaveFileName;
+						lblTchFile.Text= tchSaveFileName;
 						File.Create(tchSaveFileName).Close(); 
 						objWriter =  File.CreateText(tchSaveFileName);
 						try

@@ -744,7 +744,7 @@ namespace mach_plugin
 			{
 				try
 				{
-					aat();
+					DisposeComponents();
 				}
 				finally
 				{
