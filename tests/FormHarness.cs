@@ -36,8 +36,9 @@ static class FormHarness
     }
 
     /// <summary>
-    /// Runs the action while a timer answers each modal form that opens with the next result
-    /// (or the given setup), and returns the texts of the message boxes answered.
+    /// Runs the action while a timer answers each modal form that opens with the next answer, a
+    /// DialogResult or an Action&lt;Form&gt; (e.g. setting a file dialog's FileName, then the
+    /// form's DialogResult), and returns the texts of the message boxes (titles of other forms).
     /// </summary>
     public static string[] Answering(Action action, params object[] answers)
     {
@@ -51,7 +52,9 @@ static class FormHarness
             Form modal = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && !before.Contains(f));
             if (modal == null || next >= answers.Length) return;
             object answer = answers[next++];
-            seen.Add(string.Join("|", modal.Controls.Cast<Control>().Select(c => c.Text)));
+            // Mono's message box keeps its text in msgbox_text; other forms give their title.
+            var text = modal.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            seen.Add(text != null ? (string)text.GetValue(modal) : modal.Text);
             Action<Form> setup = answer as Action<Form>;
             if (setup != null) setup(modal);
             else modal.DialogResult = (DialogResult)answer;
