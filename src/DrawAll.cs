@@ -110,8 +110,7 @@ public class DrawAll
 		}
 		else
 		{
-			// The centre uses the box Location, not 0,0, so any offset of the control within its
-			// parent shifts the drawing inside the bitmap.
+			// The drawing is centred in the bitmap, wherever the box stands in its parent.
 			Rectangle rectangle = new Rectangle(pbx.Location.X, pbx.Location.Y, pbx.Width, pbx.Height);
 			int y = pbx.Location.Y;
 			int width = pbx.Width;
@@ -143,8 +142,8 @@ public class DrawAll
 			rectangle.Y = y;
 			rectangle.Width = width;
 			rectangle.Height = height;
-			int centerX = rectangle.X + rectangle.Width / 2;
-			int centerY = rectangle.Y + rectangle.Height / 2;
+			int centerX = rectangle.Width / 2;
+			int centerY = rectangle.Height / 2;
 			font = new Font("Arial", 8f, FontStyle.Bold);
 			solidBrush = new SolidBrush(Color.DeepPink);
 			stringFormat = new StringFormat();
@@ -267,8 +266,8 @@ public class DrawAll
 			rectangle.Y = y;
 			rectangle.Width = width;
 			rectangle.Height = height;
-			int centerX = rectangle.X + rectangle.Width / 2;
-			int centerY = rectangle.Y + rectangle.Height / 2;
+			int centerX = rectangle.Width / 2;
+			int centerY = rectangle.Height / 2;
 			font = new Font("Arial", 8f, FontStyle.Bold);
 			solidBrush = new SolidBrush(Color.DeepPink);
 			stringFormat = new StringFormat();
@@ -399,8 +398,8 @@ public class DrawAll
 			rectangle.Y = y;
 			rectangle.Width = width;
 			rectangle.Height = height;
-			int centerX = rectangle.X + rectangle.Width / 2;
-			int centerY = rectangle.Y + rectangle.Height / 2;
+			int centerX = rectangle.Width / 2;
+			int centerY = rectangle.Height / 2;
 			font = new Font("Arial", 8f, FontStyle.Bold);
 			solidBrush = new SolidBrush(Color.DeepPink);
 			stringFormat = new StringFormat();
@@ -486,8 +485,8 @@ public class DrawAll
 			rectangle.Y = y;
 			rectangle.Width = width;
 			rectangle.Height = height;
-			int centerX = rectangle.X + rectangle.Width / 2;
-			int centerY = rectangle.Y + rectangle.Height / 2;
+			int centerX = rectangle.Width / 2;
+			int centerY = rectangle.Height / 2;
 			font = new Font("Arial", 8f, FontStyle.Bold);
 			solidBrush = new SolidBrush(Color.DeepPink);
 			stringFormat = new StringFormat();
