@@ -287,11 +287,11 @@ namespace mach_plugin
             pbxKhoanTron.Image = DrawAllinst.DrawListDrill(CirclePatternGen(),pbxKhoanTron, 1);
         }
         /// <summary>
-        /// Flips between language 0 and 1 and applies the result at once.
+        /// Flips the language shown between 0 and 1; the list follows and applies it.
         /// </summary>
         void btnLanguage_Click(object sender, EventArgs e)
         {
-            if (Language == 0)
+            if (cmbLanguage.SelectedIndex == 0)
             {
                 Language = 1;
             }
@@ -299,7 +299,7 @@ namespace mach_plugin
             {
                 Language = 0;
             }
-            LanguageSwitch(Language);
+            cmbLanguage.SelectedIndex = Language;
         }
         #region Language selection
         void cmbLanguage_SelectedIndexChanged(object sender, EventArgs e)
