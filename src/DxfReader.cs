@@ -39,7 +39,7 @@ internal partial class DxfWraper
 		{
 			lines = File.ReadAllLines(path);
 		}
-		catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException || e is NotSupportedException || e is System.Security.SecurityException)
+		catch (Exception)
 		{
 			return false;
 		}
