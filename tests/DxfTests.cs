@@ -40,7 +40,7 @@ public class DxfTests : RestoresDialogStatics
             Assert.True(DxfFilesKit.HasBlue(d.pxbDxf.Image));
             DxfBoxes(d, "2", "1", false, false, "M30");
             d.btnDxfGcodeGen.PerformClick();
-            string arc = "G3 X10.000 Y0.000 I5.000 J0.000|G1 X10.000 Y5.000 F100.000|G0 Z1.000|";
+            string arc = "G3 X10.000 Y0.000 I5.000 J0.000 F100.000|G1 X10.000 Y5.000 F100.000|G0 Z1.000|";
             string box = "G1 X30.000 Y0.000 F100.000|G1 X30.000 Y10.000 F100.000|G1 X20.000 Y0.000 F100.000|G0 Z1.000|";
             string expected = "%|(DXF)|G90 G21|G0 Z5.000|" +
                 "G0 X0.000 Y0.000|G1 Z-1.000 F50.000|" + arc + "G0 X0.000 Y0.000|G1 Z-2.000 F50.000|" + arc + "G0 Z5.000|" +
@@ -58,7 +58,7 @@ public class DxfTests : RestoresDialogStatics
         {
             DxfBoxes(d, "2.5", "1", true, true, "");
             d.btnDxfGcodeGen.PerformClick();
-            string cut = "|G2 X0.000 Y-10.000 I-10.000 J0.000|G0 Z1.000|";
+            string cut = "|G2 X0.000 Y-10.000 I-10.000 J0.000 F100.000|G0 Z1.000|";
             string expected = "%|(DXF)|G90 G21|M3 S1200.000|G0 Z5.000|G0 X10.000 Y0.000|M7|" +
                 "G1 Z-1.000 F50.000" + cut + "G0 X10.000 Y0.000|G1 Z-2.000 F50.000" + cut +
                 "G0 X10.000 Y0.000|G1 Z-2.500 F50.000" + cut + "M9|G0 Z5.000|M5";

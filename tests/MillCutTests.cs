@@ -202,13 +202,12 @@ public class MillCutTests : IDisposable
             dialog.btnCutInsert.PerformClick();
             Assert.Equal("1:10 2: 3:20 4:30", rows());
 
-            // The last row: Mono's bound grid drops its last shown row whichever is removed (the
-            // table keeps it), so only the last one gives the same rows as on .NET.
-            grid.CurrentCell = grid.Rows[3].Cells["Y"];
+            grid.CurrentCell = grid.Rows[2].Cells["Y"];
             Assert.Equal(new[] { "Are you sure?" }, FormHarness.Answering(() => dialog.btnCutDelete.PerformClick(), DialogResult.No));
             Assert.Equal("1:10 2: 3:20 4:30", rows());
             Assert.Equal(new[] { "Are you sure?" }, FormHarness.Answering(() => dialog.btnCutDelete.PerformClick(), DialogResult.Yes));
-            Assert.Equal("1:10 2: 3:20", rows());
+            Assert.Equal("1:10 2: 3:30", rows());
+            Assert.Equal(new[] { "10", "", "30" }, ((System.Data.DataTable)grid.DataSource).Rows.Cast<System.Data.DataRow>().Select(r => r["Y"].ToString()));
         }
     }
 

@@ -572,14 +572,14 @@ namespace mach_plugin
             DataGridViewRow dr = null;
             if (dtResult.Rows.Count > 0)
             {
-                // The grid row is removed directly; because the grid is bound, the matching row
-                // leaves dtResult too.
+                // The selected row is removed from dtResult, the table behind the grid; the grid
+                // row index is the table row index.
                 if (MessageBox.Show("Are you sure?", "Delete this component?", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
                     int rowindex;
                     rowindex = dataGridView1.SelectedCells[0].RowIndex;
                     dr = dataGridView1.Rows[rowindex];
-                    dataGridView1.Rows.Remove(dr);
+                    dtResult.Rows.RemoveAt(rowindex);
                     UpdateGrdv();
                 }
             }

@@ -67,7 +67,7 @@ namespace mach_plugin
                             
                             int rowIndex = dataGridView3.SelectedCells[0].RowIndex;
                             rwg = dataGridView3.Rows[rowIndex];
-                            dataGridView3.Rows.Remove(rwg);
+                            dtCut.Rows.RemoveAt(rowIndex);
                             UpdateGrdv3();
                         }
                     }
@@ -79,7 +79,7 @@ namespace mach_plugin
                         {                            
                             int rowIndexver = dataGridView4.SelectedCells[0].RowIndex;
                             rwgver = dataGridView4.Rows[rowIndexver];
-                            dataGridView4.Rows.Remove(rwgver);
+                            dtCutVer.Rows.RemoveAt(rowIndexver);
                             UpdateGrdv4();
                         }
                     }
@@ -91,7 +91,7 @@ namespace mach_plugin
                         {
                             int rowIndexGenHoriz = dataGridView5.SelectedCells[0].RowIndex;
                             rwghoriz = dataGridView5.Rows[rowIndexGenHoriz];// lay dong
-                            dataGridView5.Rows.Remove(rwghoriz);//Remove dong da chon
+                            dtCutGenHoriz.Rows.RemoveAt(rowIndexGenHoriz);//Remove dong da chon
                             UpdateGrdv5();
                         }
                     }

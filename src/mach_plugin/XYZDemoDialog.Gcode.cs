@@ -129,7 +129,7 @@ namespace mach_plugin
             double factor = (1.0 / bulge - bulge) / 2.0;
             double cx = (pl.x[j] + pl.x[k] - (pl.y[k] - pl.y[j]) * factor) / 2.0;
             double cy = (pl.y[j] + pl.y[k] + (pl.x[k] - pl.x[j]) * factor) / 2.0;
-            g.AppendLine((bulge > 0.0 ? "G3" : "G2") + XY(pl.x[k], pl.y[k]) + " I" + F(cx - pl.x[j]) + " J" + F(cy - pl.y[j]));
+            g.AppendLine((bulge > 0.0 ? "G3" : "G2") + XY(pl.x[k], pl.y[k]) + " I" + F(cx - pl.x[j]) + " J" + F(cy - pl.y[j]) + " F" + F(DxfFeedrate));
         }
     }
 }

@@ -14,6 +14,8 @@ static class Program
         string profileFile = Path.GetFullPath(args.Length > 0 ? args[0] : "Mach3Mill.xml");
         if (!File.Exists(profileFile)) File.WriteAllText(profileFile, "<profile />");
         Application.EnableVisualStyles();
+        // As the real host does, an exception thrown in a form's event handler is shown and the host goes on.
+        Application.ThreadException += delegate(object sender, System.Threading.ThreadExceptionEventArgs e) { MessageBox.Show(e.Exception.Message); };
         string name = Plugin.SetProName(profileFile);
         Form main = new Form();
         main.Text = "Mach3 stand-in - " + name;
