@@ -81,10 +81,10 @@ internal class CPolyLine : DrawObj, IDisposable
 						end = new UnitPoint(this.x[i + 1], this.y[i + 1]);
 						center = new UnitPoint((start.X + end.X - (end.Y - start.Y) * factor) / 2.0, (start.Y + end.Y + (end.X - start.X) * factor) / 2.0);
 						double radius = Util.Distance(start, center, true);
-						// The extent is taken from the start vertex plus the full radius, so it
+						// The extent is taken from the arc centre plus the full radius, so it
 						// can overshoot the arc's real reach when the arc does not pass its
 						// rightmost point.
-						double extent = this.x[i] + radius;
+						double extent = center.X + radius;
 						if (extent > max)
 						{
 							max = extent;
@@ -128,7 +128,7 @@ internal class CPolyLine : DrawObj, IDisposable
 						end = new UnitPoint(this.x[i + 1], this.y[i + 1]);
 						center = new UnitPoint((start.X + end.X - (end.Y - start.Y) * factor) / 2.0, (start.Y + end.Y + (end.X - start.X) * factor) / 2.0);
 						double radius = Util.Distance(start, center, true);
-						double extent = this.y[i] + radius;
+						double extent = center.Y + radius;
 						if (extent > max)
 						{
 							max = extent;
@@ -174,9 +174,9 @@ internal class CPolyLine : DrawObj, IDisposable
 						end = new UnitPoint(this.x[i + 1], this.y[i + 1]);
 						center = new UnitPoint((start.X + end.X - (end.Y - start.Y) * factor) / 2.0, (start.Y + end.Y + (end.X - start.X) * factor) / 2.0);
 						double radius = Util.Distance(start, center, true);
-						// This mirrors MaxX: the start vertex minus the full radius, which can lie
+						// This mirrors MaxX: the arc centre minus the full radius, which can lie
 						// below the arc's true minimum.
-						double extent = this.x[i] - radius;
+						double extent = center.X - radius;
 						if (extent < min)
 						{
 							min = extent;
@@ -220,7 +220,7 @@ internal class CPolyLine : DrawObj, IDisposable
 						end = new UnitPoint(this.x[i + 1], this.y[i + 1]);
 						center = new UnitPoint((start.X + end.X - (end.Y - start.Y) * factor) / 2.0, (start.Y + end.Y + (end.X - start.X) * factor) / 2.0);
 						double radius = Util.Distance(start, center, true);
-						double extent = this.y[i] - radius;
+						double extent = center.Y - radius;
 						if (extent < min)
 						{
 							min = extent;

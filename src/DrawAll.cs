@@ -124,19 +124,20 @@ public class DrawAll
 			double midX = spanX / 2.0 + minX;
 			double midY = spanY / 2.0 + minY;
 			double scale = 1.0;
-			// Only the larger span sets the scale, which keeps the aspect ratio and leaves a 30 px
-			// margin. For a box 330 px wide and a span of 100, scale is 3 px per unit. When both
-			// spans are zero, scale stays 1.
+			// One scale for both axes keeps the aspect ratio: the smaller of the two that fit each
+			// span in the box less a 30 px margin (a zero span fits any scale). For a box 330 px
+			// wide and an X span of 100, scale is at most 3 px per unit. When both spans are zero,
+			// scale stays 1.
 			if (spanX > spanY)
 			{
 				if (spanX != 0.0)
 				{
-					scale = ((double)pbx.Width - 30.0) / spanX;
+					scale = Math.Min(((double)pbx.Width - 30.0) / spanX, ((double)pbx.Height - 30.0) / spanY);
 				}
 			}
 			else if (spanY != 0.0)
 			{
-				scale = ((double)pbx.Height - 30.0) / spanY;
+				scale = Math.Min(((double)pbx.Width - 30.0) / spanX, ((double)pbx.Height - 30.0) / spanY);
 			}
 			rectangle.X = pbx.Location.X;
 			rectangle.Y = y;
@@ -205,6 +206,10 @@ public class DrawAll
 			}
 			result = bitmap;
 		}
+		graphics.Dispose();
+		redPen.Dispose();
+		bluePen.Dispose();
+		if (font != null) { font.Dispose(); solidBrush.Dispose(); stringFormat.Dispose(); }
 		return result;
 	}
 
@@ -255,12 +260,12 @@ public class DrawAll
 			{
 				if (spanX != 0.0)
 				{
-					scale = ((double)pbx.Width - 30.0) / spanX;
+					scale = Math.Min(((double)pbx.Width - 30.0) / spanX, ((double)pbx.Height - 30.0) / spanY);
 				}
 			}
 			else if (spanY != 0.0)
 			{
-				scale = ((double)pbx.Height - 30.0) / spanY;
+				scale = Math.Min(((double)pbx.Width - 30.0) / spanX, ((double)pbx.Height - 30.0) / spanY);
 			}
 			rectangle.X = pbx.Location.X;
 			rectangle.Y = y;
@@ -339,6 +344,10 @@ public class DrawAll
 			}
 			result = bitmap;
 		}
+		graphics.Dispose();
+		redPen.Dispose();
+		bluePen.Dispose();
+		if (font != null) { font.Dispose(); solidBrush.Dispose(); stringFormat.Dispose(); }
 		return result;
 	}
 
@@ -387,12 +396,12 @@ public class DrawAll
 			{
 				if (spanX != 0.0)
 				{
-					scale = ((double)pbx.Width - 30.0) / spanX;
+					scale = Math.Min(((double)pbx.Width - 30.0) / spanX, ((double)pbx.Height - 30.0) / spanY);
 				}
 			}
 			else if (spanY != 0.0)
 			{
-				scale = ((double)pbx.Height - 30.0) / spanY;
+				scale = Math.Min(((double)pbx.Width - 30.0) / spanX, ((double)pbx.Height - 30.0) / spanY);
 			}
 			rectangle.X = pbx.Location.X;
 			rectangle.Y = y;
@@ -423,6 +432,10 @@ public class DrawAll
 			}
 			result = bitmap;
 		}
+		graphics.Dispose();
+		redPen.Dispose();
+		bluePen.Dispose();
+		if (font != null) { font.Dispose(); solidBrush.Dispose(); stringFormat.Dispose(); }
 		return result;
 	}
 
@@ -474,12 +487,12 @@ public class DrawAll
 			{
 				if (spanX != 0.0)
 				{
-					scale = ((double)pbx.Width - 30.0) / spanX;
+					scale = Math.Min(((double)pbx.Width - 30.0) / spanX, ((double)pbx.Height - 30.0) / spanY);
 				}
 			}
 			else if (spanY != 0.0)
 			{
-				scale = ((double)pbx.Height - 30.0) / spanY;
+				scale = Math.Min(((double)pbx.Width - 30.0) / spanX, ((double)pbx.Height - 30.0) / spanY);
 			}
 			rectangle.X = pbx.Location.X;
 			rectangle.Y = y;
@@ -571,6 +584,10 @@ public class DrawAll
 			}
 			result = bitmap;
 		}
+		graphics.Dispose();
+		redPen.Dispose();
+		bluePen.Dispose();
+		if (font != null) { font.Dispose(); solidBrush.Dispose(); stringFormat.Dispose(); }
 		return result;
 	}
 }

@@ -6,13 +6,13 @@ public static class ConsoleWrapper
     unsafe static MyConsoleClass* _console;
 
     /// <summary>
-    /// Writes msg at column x, one line below y. The ANSI buffer from StringToHGlobalAnsi is never
-    /// freed here, so every call leaks one allocation.
+    /// Writes msg at column x, one line below y, through an ANSI buffer that is freed after.
     /// </summary>
     public unsafe static void consolePrint(int x, int y, string msg)
     {
         var ptr = Marshal.StringToHGlobalAnsi(msg);
         Module1.vf(_console, x, y + 1, (sbyte*)ptr.ToPointer());
+        Marshal.FreeHGlobal(ptr);
     }
 }
 

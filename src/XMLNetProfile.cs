@@ -41,6 +41,9 @@ public class XMLNetProfile
             exception = e; 
             MessageBox.Show("Warning - " + e.Message, "XMLNetProfile");
             returnValue = false;
+        } catch (System.IO.FileNotFoundException) {
+            // No profile yet: the entries read as their defaults and Save creates the file.
+            returnValue = false;
         }
 
         return returnValue;
@@ -55,8 +58,9 @@ public class XMLNetProfile
         returnValue = true;
 
         try {
-            // Overwrites the whole file with the current document.
-            xmlTextWriter = new XmlTextWriter(profileFileSpec, Encoding.ASCII);
+            // Overwrites the whole file with the current document, in UTF-8 without a byte order
+            // mark (as Load reads it), so text beyond ASCII is kept.
+            xmlTextWriter = new XmlTextWriter(profileFileSpec, new UTF8Encoding(false));
             xmlTextWriter.Formatting = Formatting.Indented;
             profileDocument.WriteContentTo(xmlTextWriter);
             xmlTextWriter.Close();

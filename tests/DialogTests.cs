@@ -9,7 +9,11 @@ using Xunit;
 
 public class DialogTests
 {
-    static string[] Captions(XYZDemoDialog d) { return new[] { d.tabPage1.Text, d.lblLanguage.Text, d.label3.Text }; }
+    // A tab, the language label, a field label, the milling feed rate's label and a cut table column.
+    static string[] Captions(XYZDemoDialog d)
+    {
+        return new[] { d.tabPage1.Text, d.lblLanguage.Text, d.label3.Text, d.label103.Text, ((System.Data.DataTable)d.dataGridView5.DataSource).Columns[1].ColumnName };
+    }
 
     [Fact]
     public void EachLanguageEntrySetsItsCaptionsAndTheButtonTogglesVietnameseAndEnglish()
@@ -17,21 +21,22 @@ public class DialogTests
         XYZDemoDialog.Language = 0;
         using (XYZDemoDialog dialog = FormHarness.Open())
         {
-            // An order that changes the index each time, so every entry's handler runs.
+            // An order that changes the index each time, so every entry's handler runs; Thai after
+            // Indonesian must rename the cut table's columns too.
             var expected = new[] {
-                new { Index = 1, Captions = new[] { "DRILL", "Language:", "depth:" } },
-                new { Index = 2, Captions = new[] { "DRILL", "ภาษา :", "depth:" } },
-                new { Index = 3, Captions = new[] { "Mengebor", "Bahasa:", "depth:" } },
-                new { Index = 0, Captions = new[] { "KHOAN", "Ngôn ngữ:", "Sâu:" } } };
+                new { Index = 1, Captions = new[] { "DRILL", "Language:", "depth:", "feedrate:", "Dimension" } },
+                new { Index = 3, Captions = new[] { "Mengebor", "Bahasa:", "depth:", "feedrate:", "Dimensi" } },
+                new { Index = 2, Captions = new[] { "เจาะ", "ภาษา :", "depth:", "feedrate:", "Dimension" } },
+                new { Index = 0, Captions = new[] { "KHOAN", "Ngôn ngữ:", "Sâu:", "Tốc độ ngang:", "KichThuoc" } } };
             foreach (var e in expected)
             {
                 dialog.cmbLanguage.SelectedIndex = e.Index;
                 Assert.Equal(e.Captions, Captions(dialog));
             }
             dialog.btnLanguage.PerformClick();
-            Assert.Equal(new[] { "DRILL", "Language:", "depth:" }, Captions(dialog));
+            Assert.Equal(new[] { "DRILL", "Language:", "depth:", "feedrate:", "Dimension" }, Captions(dialog));
             dialog.btnLanguage.PerformClick();
-            Assert.Equal(new[] { "KHOAN", "Ngôn ngữ:", "Sâu:" }, Captions(dialog));
+            Assert.Equal(new[] { "KHOAN", "Ngôn ngữ:", "Sâu:", "Tốc độ ngang:", "KichThuoc" }, Captions(dialog));
         }
         XYZDemoDialog.Language = 0;
     }
@@ -90,9 +95,10 @@ public class DialogTests
             string[] lines = FormHarness.Lines(dialog.txtThreadGcode.Text);
             Assert.Contains("G0U14.000W2 A0", lines);
             Assert.Equal(new[] { "(Pass 1)", "(Pass 2)", "(Pass 3)" }, lines.Where(l => l.StartsWith("(Pass")).ToArray());
-            // 0.9 deep in three passes; Z runs the length plus half a pitch, A one turn per pitch.
-            Assert.Equal(new[] { "G1 U11.700 F200", "G1 U11.400 F200", "G1 U11.100 F200" }, lines.Where(l => l.StartsWith("G1 U")).ToArray());
-            Assert.Equal(3, lines.Count(l => l == "G1 W-11.000 A1980.000 F150.0"));
+            // 0.9 deep in three passes, on the diameter; Z runs from 2 to the length plus half a
+            // pitch, A one turn per pitch of that travel.
+            Assert.Equal(new[] { "G1 U11.400 F200", "G1 U10.800 F200", "G1 U10.200 F200" }, lines.Where(l => l.StartsWith("G1 U")).ToArray());
+            Assert.Equal(3, lines.Count(l => l == "G1 W-11.000 A2340.000 F150.0"));
             Assert.True(ColouredPixels(dialog.panelPreview) > 100);
         }
     }
@@ -111,8 +117,8 @@ public class DialogTests
             dialog.btnGenerate.PerformClick();
             string[] lines = FormHarness.Lines(dialog.txtThreadGcode.Text);
             // 0.613 x 2 = 1.226 in two passes, whatever the depth box says.
-            Assert.Equal(new[] { "G1 X11.387 F200", "G1 X10.774 F200" }, lines.Where(l => l.StartsWith("G1 X")).ToArray());
-            Assert.Equal(2, lines.Count(l => l == "G1 Z-11.000 A-1980.000 F150.0"));
+            Assert.Equal(new[] { "G1 X10.774 F200", "G1 X9.548 F200" }, lines.Where(l => l.StartsWith("G1 X")).ToArray());
+            Assert.Equal(2, lines.Count(l => l == "G1 Z-11.000 A-2340.000 F150.0"));
             dialog.chkAutoDepth.Checked = false;
             Assert.True(dialog.txtPitDepth.Enabled);
         }

@@ -148,8 +148,11 @@ public class DrillTests : IDisposable
             dialog.btnAnyAdd.PerformClick();
             Assert.Equal(new[] { "Data Line:2 wrong" }, FormHarness.Answering(() => dialog.btnAnyPreview.PerformClick(), DialogResult.OK));
             Assert.Null(dialog.pxbAny.Image);
-
+            // A cleared cell holds the table's null value, which is as empty.
             dialog.dataGridView1.Rows[1].Cells["X"].Value = "-2";
+            dialog.dataGridView1.Rows[1].Cells["Y"].Value = DBNull.Value;
+            Assert.Equal(new[] { "Data Line:2 wrong" }, FormHarness.Answering(() => dialog.btnAnyPreview.PerformClick(), DialogResult.OK));
+
             dialog.dataGridView1.Rows[1].Cells["Y"].Value = "7.5";
             dialog.btnAnyPreview.PerformClick();
             Image image = dialog.pxbAny.Image;
@@ -198,15 +201,21 @@ public class DrillTests : IDisposable
         {
             FormHarness.Select(dialog.tabPage7);
             AddPoints(dialog, "50", "50");
-            Action<Form> fill = f =>
+            // Cancel leaves the table as it was.
+            Assert.Equal(new[] { "AutoGen" }, FormHarness.Answering(() => dialog.btnAutoGen.PerformClick(), DialogResult.Cancel));
+            Assert.Equal("50", dialog.dataGridView1.Rows[0].Cells["X"].Value);
+            Func<string, string, Action<Form>> fill = (rows, rowDist) => f =>
             {
                 AutoGen a = (AutoGen)f;
-                a.txtNumRow.Text = "2"; a.txtNumCol.Text = "3"; a.txtRowDist.Text = "5"; a.txtColDist.Text = "10";
+                a.txtNumRow.Text = rows; a.txtNumCol.Text = "3"; a.txtRowDist.Text = rowDist; a.txtColDist.Text = "10";
                 a.txtAnyXc.Text = "1"; a.txtAnyYc.Text = "2"; a.txtAnyDual.Text = "0"; a.txtAnyZigZacRow.Text = "0"; a.txtAnyZigZacCol.Text = "0";
                 a.chkbByRow.Checked = true; a.chkbDual.Checked = false; a.chkbEndCont.Checked = false; a.chkbAnySub1.Checked = false;
-                ((Button)a.Controls["btnOK"]).PerformClick();
+                // Clicked after this answer returns, so that a message box it opens gets the next one.
+                a.BeginInvoke((Action)(() => ((Button)a.Controls["btnOK"]).PerformClick()));
             };
-            Assert.Equal(new[] { "AutoGen" }, FormHarness.Answering(() => dialog.btnAutoGen.PerformClick(), fill));
+            // An empty box, or a count with a decimal point, is reported and the dialog stays open.
+            Assert.Equal(new[] { "AutoGen", "Data wrong!", "AutoGen", "Data wrong!", "AutoGen" }, FormHarness.Answering(() => dialog.btnAutoGen.PerformClick(),
+                fill("2", ""), DialogResult.OK, fill("2.5", "5"), DialogResult.OK, fill("2", "5")));
 
             Assert.Equal(new[] { "1 1 2", "2 11 2", "3 21 2", "4 1 7", "5 11 7", "6 21 7" },
                 dialog.dataGridView1.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["#"].Value + " " + r.Cells["X"].Value + " " + r.Cells["Y"].Value));

@@ -112,6 +112,7 @@ public class DxfTests : RestoresDialogStatics
             "0 POLYLINE 66 1 10 0 20 0 70 1 0 VERTEX 10 1 20 2 0 VERTEX 10 3 20 4 42 0.5 0 VERTEX 10 5 20 6 0 SEQEND " +
             "0 CIRCLE 10 1 20 1 40 3 " +
             "0 LWPOLYLINE 90 2 70 0 10 0 20 0 42 -1 10 4 20 0 " +
+            "0 LWPOLYLINE 90 2 70 0 10 3 20 4 42 0.5 10 5 20 6 " +
             "0 ARC 10 0 20 0 40 2 50 300 51 30 " +
             "0 LINE 10 1 20 1 11 2 21 2 " +
             "0 ARC 10 0 20 0 40 1 50 0 51 90");
@@ -119,7 +120,7 @@ public class DxfTests : RestoresDialogStatics
         {
             Assert.True(dxf.LoadFile(path));
             dxf.InitObjects();
-            Assert.Equal(new uint[] { 2, 2, 1, 2 }, new[] { dxf.LineCount(), dxf.PolyLineCount(), dxf.CircleCount(), dxf.ArcCount() });
+            Assert.Equal(new uint[] { 2, 3, 1, 2 }, new[] { dxf.LineCount(), dxf.PolyLineCount(), dxf.CircleCount(), dxf.ArcCount() });
             CLine line = dxf.lstLines[0];
             Assert.Equal(new[] { 0.0, 0, 5, 5 }, new[] { line.P1.X, line.P1.Y, line.P2.X, line.P2.Y });
             CPolyLine old = dxf.lstPolyLines[0];
@@ -128,6 +129,10 @@ public class DxfTests : RestoresDialogStatics
             Assert.Equal(new[] { 1.0, 3, 5, 2, 4, 6, 0, 0.5, 0 }, old.x.Concat(old.y).Concat(old.b));
             CPolyLine lw = dxf.lstPolyLines[1];
             Assert.Equal(new[] { 0.0, 4, -1, 0 }, new[] { lw.m_PolyLineFlag, lw.x[1], lw.b[0], lw.b[1] });
+            // A bulged segment reaches its arc's centre (3.25, 5.75) plus or minus the radius.
+            CPolyLine bulged = dxf.lstPolyLines[2];
+            double r = Math.Sqrt(3.125);
+            Assert.Equal(new[] { 3.25 - r, 5.75 - r, 3.25 + r, 5.75 + r }, new[] { bulged.MinX(), bulged.MinY(), bulged.MaxX(), bulged.MaxY() }, new Tolerance());
             // 300 -> 30 crosses 0 degrees: 90 counter-clockwise, not 270; 0 -> 90 stays 90.
             CArc arc = dxf.lstArcs[0];
             Assert.Equal(new[] { 90.0, 30, 1, -Math.Sqrt(3), Math.Sqrt(3), 1, 90 },
@@ -138,6 +143,22 @@ public class DxfTests : RestoresDialogStatics
         {
             Assert.False(dxf.LoadFile(path + ".missing"));
             Assert.False(dxf.LoadFile(FormHarness.TempFile("header.dxf", NoEntities)));
+        }
+    }
+
+    [Fact]
+    public void PreviewFitsTheTallerShapeInAWideShortBox()
+    {
+        // A square a little narrower than wide (10 x 9.9): its top and bottom sides must show.
+        string path = DxfFilesKit.Dxf("square.dxf", "0 LWPOLYLINE 90 4 70 1 10 0 20 0 10 10 20 0 10 10 20 9.9 10 0 20 9.9");
+        using (DxfWraper dxf = new DxfWraper())
+        using (PictureBox box = new PictureBox { Width = 400, Height = 200 })
+        {
+            Assert.True(dxf.LoadFile(path));
+            dxf.InitObjects();
+            Bitmap b = new DrawAll().DrawListPLine(dxf.lstPolyLines.Cast<DrawObj>().ToList(), box, 1);
+            int sides = Enumerable.Range(0, b.Height).Count(y => Enumerable.Range(0, b.Width).Count(x => b.GetPixel(x, y).B > 200 && b.GetPixel(x, y).R < 100) > 100);
+            Assert.True(sides >= 2, sides + " rows hold a side");
         }
     }
 

@@ -69,10 +69,12 @@ public class FilesTests : RestoresDialogStatics
             Action gen = () => d.btnTchGc_gen.PerformClick();
             Assert.Empty(FormHarness.Answering(gen, OK));
             Assert.Equal(new[] { "(P)", "G1X10Z-2", "M7", "G1X5Y6F250", "(S)" }, FormHarness.Lines(d.txtTchGCode.Text));
-            // With no feed rate anywhere the program is still written, after a warning.
+            // With no feed rate anywhere the program is still written, after a warning; a row with
+            // no operation writes nothing.
             d.dataGridView2.Rows[2].Cells[7].Value = null;
+            d.dataGridView2.Rows[1].Cells[0].Value = null;
             Assert.StartsWith("No Feedrate", FormHarness.Answering(gen, OK).Single());
-            Assert.Equal("G1X5Y6", FormHarness.Lines(d.txtTchGCode.Text)[3]);
+            Assert.Equal(new[] { "(P)", "G1X10Z-2", "G1X5Y6", "(S)" }, FormHarness.Lines(d.txtTchGCode.Text));
 
             FormHarness.Answering(() => d.btnTchNew.PerformClick(), Yes);
             Assert.Equal(new[] { "|||||||" }, DxfFilesKit.Rows(d.dataGridView2, 8));
@@ -133,6 +135,11 @@ public class FilesTests : RestoresDialogStatics
                 Assert.Equal(expected, DxfFilesKit.Rows(grid, 3));
                 Assert.Equal(cells[0][2] + "," + cells[0][3], from.Text + "," + to.Text);
             }
+            // The DXF page has no table: Save asks nothing and leaves the file shown as it was.
+            string last = d.lblCutPath.Text, kept = File.ReadAllText(last);
+            FormHarness.Select(d.tabControl4.TabPages[2]);
+            Assert.Empty(FormHarness.Answering(() => d.btnCutSave.PerformClick(), Yes, Yes));
+            Assert.Equal(kept, File.ReadAllText(last));
         }
     }
 }

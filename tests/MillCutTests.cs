@@ -230,9 +230,9 @@ public class MillCutTests : IDisposable
             check(dialog.tabPage13, dialog.dataGridView3, new[] { new[] { "10" }, new[] { "" }, new[] { "30" } });
             check(dialog.tabPage14, dialog.dataGridView4, new[] { new[] { "10" }, new[] { "" } });
             check(dialog.tabPage16, dialog.dataGridView5, new[] { new[] { "10", "1" }, new[] { "5", "" } });
-            // The size column empty instead, the quantity filled.
+            // The size column cleared instead (the table's null value), the quantity filled.
             dialog.dataGridView5.Rows[1].Cells[2].Value = "1";
-            dialog.dataGridView5.Rows[1].Cells[1].Value = "";
+            dialog.dataGridView5.Rows[1].Cells[1].Value = DBNull.Value;
             check(dialog.tabPage16, dialog.dataGridView5, new string[0][]);
         }
     }

@@ -82,10 +82,10 @@ public class StartTests
             d.txtXc.Text = "7.25";
             d.chkbCirEnSpin.Checked = true;
             d.cmbLanguage.SelectedIndex = 3;
-            d.txtDxfEndScript.Text = "M5 M9";
+            d.txtDxfEndScript.Text = "M5 M9 (lỗ)";
             Plugin.StopPlug();
             d.Dispose();
-            Assert.Equal(new[] { "7.25", "True", "3", "M5 M9" },
+            Assert.Equal(new[] { "7.25", "True", "3", "M5 M9 (lỗ)" },
                 new[] { Entry(file, "Xc"), Entry(file, "CirEnSpin"), Entry(file, "Language"), Entry(file, "DxfEndScript") });
             XYZDemoDialog.Xc = 0; XYZDemoDialog.CirEnSpin = false; XYZDemoDialog.Language = 0;
             Start(file);
@@ -93,7 +93,7 @@ public class StartTests
             Assert.Equal("7.25", d.txtXc.Text);
             Assert.True(d.chkbCirEnSpin.Checked);
             Assert.Equal("Mengebor", d.tabPage1.Text);
-            Assert.Equal("M5 M9", d.txtDxfEndScript.Text);
+            Assert.Equal("M5 M9 (lỗ)", d.txtDxfEndScript.Text);
         }
         finally { End(file); }
     }
@@ -156,6 +156,44 @@ public class StartTests
             Assert.Equal("8", d.txtXc.Text);
         }
         finally { End(file); }
+    }
+
+    [Fact]
+    public void MissingProfileStartsQuietlyWithDefaultsAndStopPlugCreatesIt()
+    {
+        string file = DxfFilesKit.NewFile("missing.xml");
+        XYZDemoDialog.Xc = 5;
+        try
+        {
+            Assert.Empty(FormHarness.Answering(() => Start(file), DialogResult.OK));
+            Assert.Equal("0", PluginState.xyzDemoDialog.txtXc.Text);
+            Plugin.StopPlug();
+            Assert.Equal("True", Entry(file, "enableDlg"));
+        }
+        finally { End(file); }
+    }
+
+    [Fact]
+    public void NumbersTakeAPointWhateverTheMachinesCulture()
+    {
+        string file = Profile("culture.xml", "");
+        var thread = System.Threading.Thread.CurrentThread;
+        var culture = thread.CurrentCulture;
+        thread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+        try
+        {
+            Start(file);
+            XYZDemoDialog d = PluginState.xyzDemoDialog;
+            FormHarness.Select(d.tabPage7);
+            FormHarness.Answering(() => d.btnAutoGen.PerformClick(), (Action<Form>)(f =>
+            {
+                AutoGen a = (AutoGen)f;
+                a.txtNumRow.Text = "1"; a.txtNumCol.Text = "3"; a.txtColDist.Text = "2.5"; a.chkbByRow.Checked = true;
+                ((Button)a.Controls["btnOK"]).PerformClick();
+            }));
+            Assert.Equal(new object[] { "0", "2.5", "5" }, d.dataGridView1.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["X"].Value));
+        }
+        finally { thread.CurrentCulture = culture; End(file); }
     }
 
     [Fact]

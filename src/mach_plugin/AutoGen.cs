@@ -398,28 +398,36 @@ namespace mach_plugin
         }
 
         /// <summary>
-        /// Any box left empty, or holding only "." or "-", makes Convert throw FormatException.
-        /// Pasted text is not filtered by the KeyPress handlers, so it can also fail here. In both
-        /// cases DialogResult is not set and the dialog stays open.
+        /// Any box left empty, holding only "." or "-", or a count with a decimal point makes
+        /// Convert throw FormatException. Pasted text is not filtered by the KeyPress handlers, so
+        /// it can also fail here. Then a message is shown, DialogResult is not set and the dialog
+        /// stays open.
         /// </summary>
         private void btnOK_Click(object sender, EventArgs e)
         {
-            // Convert.ToInt16 throws OverflowException for values above 32767, even though NumRow
-            // is an int.
-            NumRow = Convert.ToInt16(txtNumRow.Text);
-            NumCol = Convert.ToInt16(txtNumCol.Text);
-            RowDist = Convert.ToDouble(txtRowDist.Text);
-            ColDist = Convert.ToDouble(txtColDist.Text);
-            byRow = chkbByRow.Checked;
-            Dual = chkbDual.Checked;
-            DualDist = Convert.ToDouble(txtAnyDual.Text);
-            EndCont = chkbEndCont.Checked;
-            soleHang = Convert.ToDouble(txtAnyZigZacRow.Text);
-            soleCot = Convert.ToDouble(txtAnyZigZacCol.Text);
-            Xc = Convert.ToDouble(txtAnyXc.Text);
-            Yc = Convert.ToDouble(txtAnyYc.Text);
-            sub1 = chkbAnySub1.Checked;
-            this.DialogResult = DialogResult.OK;
+            try
+            {
+                // Convert.ToInt16 throws OverflowException for values above 32767, even though
+                // NumRow is an int; that is reported the same way.
+                NumRow = Convert.ToInt16(txtNumRow.Text);
+                NumCol = Convert.ToInt16(txtNumCol.Text);
+                RowDist = Convert.ToDouble(txtRowDist.Text);
+                ColDist = Convert.ToDouble(txtColDist.Text);
+                byRow = chkbByRow.Checked;
+                Dual = chkbDual.Checked;
+                DualDist = Convert.ToDouble(txtAnyDual.Text);
+                EndCont = chkbEndCont.Checked;
+                soleHang = Convert.ToDouble(txtAnyZigZacRow.Text);
+                soleCot = Convert.ToDouble(txtAnyZigZacCol.Text);
+                Xc = Convert.ToDouble(txtAnyXc.Text);
+                Yc = Convert.ToDouble(txtAnyYc.Text);
+                sub1 = chkbAnySub1.Checked;
+                this.DialogResult = DialogResult.OK;
+            }
+            catch (Exception ex) when (ex is FormatException || ex is OverflowException)
+            {
+                MessageBox.Show("Data wrong!");
+            }
         }
 
         /// <summary>

@@ -1,5 +1,7 @@
 using System.Collections.Generic;
+using System.Globalization;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace mach_plugin
@@ -21,6 +23,9 @@ namespace mach_plugin
 
         public static string SetProName(string profileFile)
         {
+            // The number boxes take '.' as the decimal point and the G-code is written with it,
+            // whatever the machine's culture.
+            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
             profile = new XMLNetProfile(profileFile, "XYZDemo", true);
             profile.Load();
             XYZDemoConfig config = new XYZDemoConfig();

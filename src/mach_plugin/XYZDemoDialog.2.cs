@@ -128,15 +128,16 @@ namespace mach_plugin
         }
 
         /// <summary>
-        /// Walks the grid and stops at the first row whose X or Y is empty, naming that row by its
-        /// '#' value. An empty grid passes.
+        /// Walks the grid and stops at the first row whose X or Y is empty (an empty string, or
+        /// the null value a cleared cell holds), naming that row by its '#' value. An empty grid
+        /// passes.
         /// </summary>
         bool VerifyGrdv()
         {
             int i = 0;
             while (i < dataGridView1.RowCount)
             {
-                if(dataGridView1.Rows[i].Cells["X"].Value != "" && dataGridView1.Rows[i].Cells["Y"].Value != "")
+                if(Convert.ToString(dataGridView1.Rows[i].Cells["X"].Value) != "" && Convert.ToString(dataGridView1.Rows[i].Cells["Y"].Value) != "")
                 {
                     i++;
                     continue;
@@ -155,7 +156,7 @@ namespace mach_plugin
             int i = 0;
             while (i < dataGridView3.RowCount)
             {
-                if (dataGridView3.Rows[i].Cells["Y"].Value != "")
+                if (Convert.ToString(dataGridView3.Rows[i].Cells["Y"].Value) != "")
                 {
                     i++;
                     continue;
@@ -174,7 +175,7 @@ namespace mach_plugin
             int i = 0;
             while (i < dataGridView4.RowCount)
             {
-                if (dataGridView4.Rows[i].Cells["X"].Value != "")
+                if (Convert.ToString(dataGridView4.Rows[i].Cells["X"].Value) != "")
                 {
                     i++;
                     continue;
@@ -197,12 +198,12 @@ namespace mach_plugin
             int i = 0;
             while (i < dataGridView5.RowCount)
             {
-                if (dataGridView5.Rows[i].Cells[1].Value == "")
+                if (Convert.ToString(dataGridView5.Rows[i].Cells[1].Value) == "")
                 {
                     MessageBox.Show("Data Line:" + dataGridView5.Rows[i].Cells["#"].Value + " wrong");
                     return false;
                 }
-                else if (dataGridView5.Rows[i].Cells[2].Value == "")
+                else if (Convert.ToString(dataGridView5.Rows[i].Cells[2].Value) == "")
                 {
                     MessageBox.Show("Data Line:" + dataGridView5.Rows[i].Cells["#"].Value + " wrong");
                     return false;

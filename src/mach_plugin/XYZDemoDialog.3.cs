@@ -283,14 +283,13 @@ namespace mach_plugin
 		public void AddRow()
 		{
 			UpdateGrdv2();	
-			// UpdateGrdv2 runs before the new row is added. The new row is then selected at column
-			// 0 and scrolled into view.
-			dataGridView2.Rows.Add();	
+			// UpdateGrdv2 runs before the new row is added. The new row (not the blank row for
+			// user input below it) is then selected at column 0 and scrolled into view.
+			int idx = dataGridView2.Rows.Add();	
 			dataGridView2.ClearSelection();//This will clear all the current selections.
 			
 			
 			//Scroll down automaticly.
-			int idx = dataGridView2.Rows.Count - 1;
 			
 			const int COLINDEX = 0;
 			
@@ -327,6 +326,8 @@ namespace mach_plugin
 			for  (i = 0; i < dataGridView2.RowCount - 1; i++)
 			{
 				rw = dataGridView2.Rows[i];
+				// A row with no operation writes nothing, as Save skips it too.
+				if (Convert.ToString(rw.Cells[0].Value) == "") continue;
 				// Oplist maps the displayed operation name to its G-code text, which is placed at
 				// the start of each output line.
 				cSel=Oplist[ rw.Cells[0].Value.ToString() ]; 
@@ -454,7 +455,8 @@ namespace mach_plugin
 			dtr2=null;
 			dtr=null;
 			
-			if (System.Windows.Forms.MessageBox.Show("Save file? ", "Confirm!!!",  MessageBoxButtons.YesNo) == DialogResult.Yes)			
+			// The DXF tab (2) has no table to save, so nothing is written there.
+			if (tabControl4.SelectedIndex != 2 && System.Windows.Forms.MessageBox.Show("Save file? ", "Confirm!!!",  MessageBoxButtons.YesNo) == DialogResult.Yes)			
 			{
 				tchSaveFileName = lblCutPath.Text; 
 				

@@ -191,10 +191,8 @@ namespace mach_plugin
             frmAutogen.chkbAnySub1.Checked = AnySub1;
             DialogResult res = frmAutogen.ShowDialog();
 
-            //clear the table 7 to refill
-            if (dtResult.Rows.Count > 0) { dtResult.Clear(); }
-            // dtResult was cleared just above, before the result is checked, so Cancel also leaves
-            // the list empty.
+            //clear the table 7 to refill; Cancel leaves the list as it was
+            if (res == DialogResult.OK && dtResult.Rows.Count > 0) { dtResult.Clear(); }
             if (res == DialogResult.OK)
             {                
                 AnyNumOfRow = frmAutogen.NumRow;
@@ -625,6 +623,10 @@ namespace mach_plugin
             g.DrawString("Pitch: " + previewPitch.ToString("F2") + " mm", f, Brushes.Black, startX, (float)(centerY + threadDiaMm / 2 + 20));
             g.DrawString("Length: " + previewLength.ToString("F2") + " mm", f, Brushes.Black, startX, (float)(centerY - threadDiaMm / 2 - 25));
             g.DrawString("Major Ø: " + previewMajorDia.ToString("F2"), f, Brushes.Black, (float)(startX + threadLength + 10), centerY - 10);
+            threadPen.Dispose();
+            tracePen.Dispose();
+            zigzag.Dispose();
+            f.Dispose();
         }
 
         private void btnGenerate_Click(object sender, EventArgs e)
@@ -656,9 +658,9 @@ namespace mach_plugin
             double firstArc = pitch * 0.5; // 180° first step
             double trueLength = Length + firstArc;
 
-            // One full A turn per pitch of Z travel, so 360 / 1.5 * 20.75 = 4980 degrees. Left
-            // hand reverses the A direction.
-            double distInDeg = (360 / pitch) * trueLength;
+            // One full A turn per pitch of Z travel, which runs from Z2 down to -trueLength, so
+            // 360 / 1.5 * (20.75 + 2) = 5460 degrees. Left hand reverses the A direction.
+            double distInDeg = (360 / pitch) * (trueLength + 2);
             if (leftHand) distInDeg = -distInDeg;
 
             // Retract diameter is 2 above the major. It is used for the start position and after
@@ -684,9 +686,9 @@ namespace mach_plugin
 
             for (int i = 1; i <= passes; i++)
             {
-                // X steps in by depthEach per pass. Major 10, depth 0.9 and 3 passes give 9.700,
-                // 9.400, 9.100.
-                double majorDia = gMajorDia - depthEach * i;
+                // X is a diameter, so it steps in by twice depthEach per pass. Major 10, depth 0.9
+                // and 3 passes give 9.400, 8.800, 8.200.
+                double majorDia = gMajorDia - 2 * depthEach * i;
 
                 g.AppendLine();
                 g.AppendLine("(Pass " + i.ToString() + ")");

@@ -394,7 +394,7 @@ namespace mach_plugin
                     label42.Text = "Sâu:";
                     label43.Text = "Bước:";
                     label41.Text = "Bước ngang:";
-                    label50.Text = "Tốc độ ngang:";
+                    label103.Text = "Tốc độ ngang:";
                     label50.Text = "Tốc độ xuống:";
                     label48.Text = "Nhấc Z:";
                     label47.Text = "Z an toàn:";
@@ -459,7 +459,7 @@ namespace mach_plugin
                     label42.Text = "depth:";
                     label43.Text = "stepdown:";
                     label41.Text = "stepover:";
-                    label50.Text = "feedrate:";
+                    label103.Text = "feedrate:";
                     label50.Text = "plugFeedrate:";
                     label48.Text = "Z retract:";
                     label47.Text = "Z safe:";
@@ -494,15 +494,6 @@ namespace mach_plugin
                     tabPage10.Text = "สี่เหลี่ยม";
                     tabPage9.Text = "กลม";
 
-                    tabPage1.Text = "DRILL";
-                    tabPage2.Text = "CUTTER";
-                    tabPage3.Text = "POCKET";
-                    tabPage4.Text = "Dxf";
-                    tabPage5.Text = "Circle pattern";
-                    tabPage6.Text = "Grid pattern";
-                    tabPage8.Text = "Surf-Milling";
-                    tabPage10.Text = "Square";
-                    tabPage9.Text = "Round";
                     lblLanguage.Text = "Language:";
 
                     label3.Text = "depth:";
@@ -529,7 +520,7 @@ namespace mach_plugin
                     label42.Text = "depth:";
                     label43.Text = "stepdown:";
                     label41.Text = "stepover:";
-                    label50.Text = "feedrate:";
+                    label103.Text = "feedrate:";
                     label50.Text = "plugFeedrate:";
                     label48.Text = "Z retract:";
                     label47.Text = "Z safe:";
@@ -542,6 +533,13 @@ namespace mach_plugin
                     label30.Text = "Z retract:";
                     label29.Text = "Z safe:";
                     label31.Text = "spinSpeed";
+
+                    // The field labels are in English here, and so are the cut table's columns.
+                    if (dtCutGenHoriz != null)
+                    {
+                        dtCutGenHoriz.Columns[1].ColumnName = "Dimension";
+                        dtCutGenHoriz.Columns[2].ColumnName = "Q'ty";
+                    }
                     lblLanguage.Text = "ภาษา :";
 
 
@@ -585,7 +583,7 @@ namespace mach_plugin
                     label42.Text = "depth:";
                     label43.Text = "stepdown:";
                     label41.Text = "stepover:";
-                    label50.Text = "feedrate:";
+                    label103.Text = "feedrate:";
                     label50.Text = "plugFeedrate:";
                     label48.Text = "Z retract:";
                     label47.Text = "Z safe:";
