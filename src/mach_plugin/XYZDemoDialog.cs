@@ -11,8 +11,9 @@ namespace mach_plugin
         /// <summary>
         /// Copies every stored parameter into its control, one group per tab: circle drilling, grid
         /// drilling, square pocket, Dxf, cutting, the "Any" tab and the teach prefix/suffix. The
-        /// formats use the current culture, so the decimal separator follows the Windows regional
-        /// setting. The same text must parse back under that culture when the fields are read.
+        /// formats use the current culture, which the start sets to the invariant one, so the
+        /// decimal separator is '.'. The same text must parse back under that culture when the
+        /// fields are read.
         /// </summary>
         public void LoadParam()
         {
