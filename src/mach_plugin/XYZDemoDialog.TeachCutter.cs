@@ -9,6 +9,9 @@ using System.Collections.Generic;
 
 namespace mach_plugin
 {
+	/// <summary>
+	/// The teach page's files and G-code, and the cutter/router page's files, rows and previews.
+	/// </summary>
 	public partial class XYZDemoDialog : Form
 	{
 		private void btnTchSave_Click(object sender, EventArgs e)

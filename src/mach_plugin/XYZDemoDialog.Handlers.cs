@@ -8,6 +8,10 @@ using System.Collections.Generic;
 
 namespace mach_plugin
 {
+	/// <summary>
+	/// The form's load and close, the grid checks and numbering, and the handlers of the drill,
+	/// surface milling, DXF and input pages.
+	/// </summary>
 	public partial class XYZDemoDialog : System.Windows.Forms.Form
 	{
 		

@@ -11,6 +11,10 @@ using System.Xml; //read XML file
 
 namespace mach_plugin
 {
+	/// <summary>
+	/// The cutter/router page's G-code and row edits, the input page's AutoGen, and thread
+	/// generation with its preview.
+	/// </summary>
 	public partial class XYZDemoDialog : System.Windows.Forms.Form
 	{
         public static bool ParamLoaded = false;//with anychamferntn
