@@ -82,7 +82,7 @@ public class DrawAll
 	}
 
 	/// <summary>
-	/// Renders every Circle-typed entry as a ring scaled to fit the picture box. Each such entry is
+	/// Renders every DRILL-typed entry as a ring scaled to fit the picture box. Each such entry is
 	/// cast to CDrill. HairLineSelect 1 draws a crosshair at the view centre, and 2 draws one at
 	/// the first entry's centre.
 	/// </summary>
@@ -169,16 +169,16 @@ public class DrawAll
 					// Y is flipped by subtracting from the bitmap height, because drawing Y grows
 					// up and screen Y grows down.
 					float hairY = (float)((double)height - ((double)centerY + (((CDrill)lstObj[0]).center.Y - midY) * scale));
-					graphics.DrawArc(redPen, (int)Module1.floor((float)(hairX - 2.0)), (int)Module1.floor((float)(hairY - 2.0)), 4, 4, 0, 360);
-					graphics.DrawLine(redPen, (int)Module1.floor(hairX), 0, (int)Module1.floor(hairX), rectangle.Height);
-					graphics.DrawLine(redPen, 0, (int)Module1.floor(hairY), rectangle.Width, (int)Module1.floor(hairY));
+					graphics.DrawArc(redPen, (int)Math.Floor((float)(hairX - 2.0)), (int)Math.Floor((float)(hairY - 2.0)), 4, 4, 0, 360);
+					graphics.DrawLine(redPen, (int)Math.Floor(hairX), 0, (int)Math.Floor(hairX), rectangle.Height);
+					graphics.DrawLine(redPen, 0, (int)Math.Floor(hairY), rectangle.Width, (int)Math.Floor(hairY));
 					graphics.DrawString(text, font, solidBrush, (float)(hairX - 34.0), (float)(hairY - 16.0), stringFormat);
 					break;
 				}
 			}
 			for (int i = 0; i < lstObj.Count; i++)
 			{
-				if (lstObj[i].otype == objtype.Circle)
+				if (lstObj[i].otype == objtype.DRILL)
 				{
 					double offsetX = ((CDrill)lstObj[i]).center.X - midX;
 					double offsetY = ((CDrill)lstObj[i]).center.Y - midY;
@@ -293,16 +293,16 @@ public class DrawAll
 				{
 					float hairX = (float)((double)centerX + (((CDrill)lstObj[0]).center.X - midX) * scale);
 					float hairY = (float)((double)height - ((double)centerY + (((CDrill)lstObj[0]).center.Y - midY) * scale));
-					graphics.DrawArc(redPen, (int)Module1.floor((float)(hairX - 2.0)), (int)Module1.floor((float)(hairY - 2.0)), 4, 4, 0, 360);
-					graphics.DrawLine(redPen, (int)Module1.floor(hairX), 0, (int)Module1.floor(hairX), rectangle.Height);
-					graphics.DrawLine(redPen, 0, (int)Module1.floor(hairY), rectangle.Width, (int)Module1.floor(hairY));
+					graphics.DrawArc(redPen, (int)Math.Floor((float)(hairX - 2.0)), (int)Math.Floor((float)(hairY - 2.0)), 4, 4, 0, 360);
+					graphics.DrawLine(redPen, (int)Math.Floor(hairX), 0, (int)Math.Floor(hairX), rectangle.Height);
+					graphics.DrawLine(redPen, 0, (int)Math.Floor(hairY), rectangle.Width, (int)Math.Floor(hairY));
 					graphics.DrawString(text, font, solidBrush, (float)(hairX - 34.0), (float)(hairY - 16.0), stringFormat);
 					break;
 				}
 			}
 			for (int i = 0; i < lstObj.Count; i++)
 			{
-				if (lstObj[i].otype == objtype.Circle)
+				if (lstObj[i].otype == objtype.DRILL)
 				{
 					double offsetX = ((CDrill)lstObj[i]).center.X - midX;
 					double offsetY = ((CDrill)lstObj[i]).center.Y - midY;
@@ -352,7 +352,7 @@ public class DrawAll
 	}
 
 	/// <summary>
-	/// Draws only Line entries as straight segments. HairLineSelect is accepted but no crosshair is
+	/// Draws only LINE entries as straight segments. HairLineSelect is accepted but no crosshair is
 	/// drawn.
 	/// </summary>
 	public Bitmap DrawListLine(List<DrawObj> lstObj, PictureBox pbx, int HairLineSelect)
@@ -415,7 +415,7 @@ public class DrawAll
 			text = "Xc=@  Yc=@";
 			for (int i = 0; i < lstObj.Count; i++)
 			{
-				if (lstObj[i].otype == objtype.Line)
+				if (lstObj[i].otype == objtype.LINE)
 				{
 					double startX = (double)((CLine)lstObj[i]).P1.X - midX;
 					double startY = (double)((CLine)lstObj[i]).P1.Y - midY;

@@ -11,7 +11,7 @@ public static class ConsoleWrapper
     public unsafe static void consolePrint(int x, int y, string msg)
     {
         var ptr = Marshal.StringToHGlobalAnsi(msg);
-        Module1.vf(_console, x, y + 1, (sbyte*)ptr.ToPointer());
+        NativeHelpers.ConsolePrint(_console, x, y + 1, (sbyte*)ptr.ToPointer());
         Marshal.FreeHGlobal(ptr);
     }
 }
@@ -53,8 +53,8 @@ public static class Util
 
         if (abs)
         {
-            WorkX = Module1.abs(WorkX);
-            WorkY = Module1.abs(WorkY);
+            WorkX = Math.Abs(WorkX);
+            WorkY = Math.Abs(WorkY);
         }
 
         // Shortcut for axis-aligned points: the result is the other component without squaring.
@@ -70,7 +70,7 @@ public static class Util
         }
         else
         {
-            RtnVal = Math.Sqrt(Module1.pow(WorkX, 2) + Module1.pow(WorkY, 2));
+            RtnVal = Math.Sqrt(Math.Pow(WorkX, 2) + Math.Pow(WorkY, 2));
         }
         return RtnVal;
     }

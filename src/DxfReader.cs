@@ -1,5 +1,5 @@
 // The DXF reader behind DxfWraper: LoadFile reads an ASCII DXF into group code / value pairs,
-// InitObjects turns the ENTITIES section into lines, polylines, circles and arcs, and aas frees
+// InitObjects turns the ENTITIES section into lines, polylines, circles and arcs, and Cleanup frees
 // the native block that holds their counts.
 using System;
 using System.Collections.Generic;
@@ -8,7 +8,8 @@ using System.IO;
 using System.Runtime.InteropServices;
 
 /// <summary>
-/// Entity counts of the last InitObjects, read through Module1.ss, sv, st and su.
+/// Entity counts of the last InitObjects, read through NativeHelpers.DxfLineCount,
+/// DxfPolyLineCount, DxfCircleCount and DxfArcCount.
 /// </summary>
 internal struct CDxf
 {
@@ -63,7 +64,7 @@ internal partial class DxfWraper
 		{
 			return false;
 		}
-		this.aas();
+		this.Cleanup();
 		this._dxf = (CDxf*)Marshal.AllocHGlobal(sizeof(CDxf));
 		*this._dxf = default(CDxf);
 		this._pairs = pairs;
@@ -186,7 +187,7 @@ internal partial class DxfWraper
 		this._dxf->arcCount = (uint)this.lstArcs.Count;
 	}
 
-	public unsafe void aas()
+	public unsafe void Cleanup()
 	{
 		if (this._dxf != null)
 		{

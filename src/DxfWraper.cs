@@ -22,25 +22,25 @@ internal partial class DxfWraper : IDisposable
 
 	public unsafe uint LineCount()
 	{
-		uint result = Module1.ss(this._dxf);
+		uint result = NativeHelpers.DxfLineCount(this._dxf);
 		return result;
 	}
 
 	public unsafe uint PolyLineCount()
 	{
-		uint result = Module1.sv(this._dxf);
+		uint result = NativeHelpers.DxfPolyLineCount(this._dxf);
 		return result;
 	}
 
 	public unsafe uint CircleCount()
 	{
-		uint result = Module1.st(this._dxf);
+		uint result = NativeHelpers.DxfCircleCount(this._dxf);
 		return result;
 	}
 
 	public unsafe uint ArcCount()
 	{
-		uint result = Module1.su(this._dxf);
+		uint result = NativeHelpers.DxfArcCount(this._dxf);
 		return result;
 	}
 
@@ -52,7 +52,7 @@ internal partial class DxfWraper : IDisposable
 	{
 		if (disposing)
 		{
-			this.aas();
+			this.Cleanup();
 		}
 	}
 

@@ -4,7 +4,7 @@ namespace ATL
 {
     /// <summary>
     /// Fixed 4-byte sequential layout. Copying and destruction are done through raw pointers by
-    /// Module1.uo and Module1.tc.
+    /// NativeHelpers.CopyNativeValue and NativeHelpers.DestroyNativeValue.
     /// </summary>
     [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Size = 4)]
     [global::Microsoft.VisualC.MiscellaneousBits(64)]
@@ -14,12 +14,12 @@ namespace ATL
     {
         public static unsafe void CopyNative(NativeValue* target, NativeValue* source)
         {
-            Module1.uo(target, source);
+            NativeHelpers.CopyNativeValue(target, source);
         }
 
         public static unsafe void DestroyNative(NativeValue* target)
         {
-            Module1.tc(target);
+            NativeHelpers.DestroyNativeValue(target);
         }
 	}
 }

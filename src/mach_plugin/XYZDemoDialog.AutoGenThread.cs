@@ -745,7 +745,7 @@ namespace mach_plugin
 		/// </summary>
 		protected override void Dispose( bool disposing )
 		{
-			// base.Dispose(true) runs in finally, so the form is disposed even if aat throws.
+			// base.Dispose(true) runs in finally, so the form is disposed even if DisposeComponents throws.
 			if( disposing )
 			{
 				try

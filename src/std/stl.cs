@@ -3,8 +3,8 @@
 namespace std
 {
     /// <summary>
-    /// Fixed 28-byte sequential block handled only through pointers. Module1.wm copies it and
-    /// Module1.xg destroys it.
+    /// Fixed 28-byte sequential block handled only through pointers. NativeHelpers.CopyNativeBlock
+    /// copies it and NativeHelpers.DestroyNativeBlock destroys it.
     /// </summary>
     [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Size = 28)]
     [global::System.Runtime.CompilerServices.NativeCppClass]
@@ -15,17 +15,17 @@ namespace std
     {
         public static unsafe void CopyNativeBlock(NativeBlock* target, NativeBlock* source)
         {
-            Module1.wm(target, source);
+            NativeHelpers.CopyNativeBlock(target, source);
         }
 
         public static unsafe void DestroyNativeBlock(NativeBlock* target)
         {
-            Module1.xg(target);
+            NativeHelpers.DestroyNativeBlock(target);
         }
 	}
 
     /// <summary>
-    /// No size is declared here. Only a pointer copy through Module1.xh is provided.
+    /// No size is declared here. Only a pointer copy through NativeHelpers.CopyNativeRef is provided.
     /// </summary>
     [global::System.Runtime.CompilerServices.NativeCppClass]
     [global::Microsoft.VisualC.DebugInfoInPDB]
@@ -34,7 +34,7 @@ namespace std
     {
         public static unsafe void CopyNativeRef(NativeRef* target, NativeRef* source)
         {
-            Module1.xh(target, source);
+            NativeHelpers.CopyNativeRef(target, source);
         }
 	}
 }

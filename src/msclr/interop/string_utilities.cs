@@ -42,7 +42,7 @@ namespace msclr.interop
 	}
 
     /// <summary>
-    /// Dispose passes _ptr to Module1.aac whether disposing is true or false.
+    /// Dispose passes _ptr to NativeHelpers.FreeUnmanaged whether disposing is true or false.
     /// </summary>
     internal class UnmanagedPointerHandle : context_node_base, global::System.IDisposable
     {
@@ -50,7 +50,7 @@ namespace msclr.interop
 
         private unsafe void cleanup()
         {
-            Module1.aac((void*)_ptr);
+            NativeHelpers.FreeUnmanaged((void*)_ptr);
         }
 
         [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
