@@ -20,12 +20,9 @@ namespace mach_plugin
 			DataGridViewRow rw2;
 			DataGridViewRow rw3;
 			string  tchSaveFileName;
-			string scannedData;
-			rw3=null;
 			int i, j , k;
 			DataGridViewComboBoxCell dgCbo;
 			DataGridViewComboBoxCell dgCbo2;
-			dgCbo2=null;
 			string cX;
 			string cY;
 			string cZ;
@@ -33,25 +30,7 @@ namespace mach_plugin
 			string cB;
 			string cC;
 			string cF;
-			cF=null;
-			cC=null;
-			cB=null;
-			cA=null;
-			cZ=null;
-			cY=null;
-			cX=null;
 			StreamWriter objWriter; 
-			StreamWriter fn2;
-			rw=null;
-			dgCbo=null;
-			string cNums;
-			string cOps;
-			string pnVar;
-			string pvVar;
-			pvVar=null;
-			pnVar=null;
-			cOps=null;
-			cNums=null;
 			
 			if (System.Windows.Forms.MessageBox.Show("Save file? ", "Confirm!!!",  MessageBoxButtons.YesNo) == DialogResult.Yes)			
 			{
@@ -72,13 +51,13 @@ namespace mach_plugin
 						// The file is created and closed first, then reopened for writing with
 						// CreateText.
 						File.Create(tchSaveFileName).Close(); 
-						fn2 =  File.CreateText(tchSaveFileName);
+						objWriter =  File.CreateText(tchSaveFileName);
 						try
 						{
 							// The header names eight columns, and each data row below writes the
 							// operation index followed by seven cell values, so the header stays
 							// aligned with the data.
-							fn2.WriteLine("Operation,X,Y,Z,A,B,C,F");
+							objWriter.WriteLine("Operation,X,Y,Z,A,B,C,F");
 							for  (k = 0; k < dataGridView2.Rows.Count; k++)
 							{
 								rw3 = dataGridView2.Rows[k];
@@ -119,7 +98,7 @@ namespace mach_plugin
 								if (rw3.Cells[7].Value != null)
 								{ cF=rw3.Cells[7].Value.ToString();}
 								else { cF = ""; }
-								fn2.WriteLine(i.ToString() + "," + cX + "," + cY + "," + cZ + "," + cA + "," + cB + "," + cC + "," + cF  ); 
+								objWriter.WriteLine(i.ToString() + "," + cX + "," + cY + "," + cZ + "," + cA + "," + cB + "," + cC + "," + cF  ); 
 								
 							}
 							MessageBox.Show("Save file successful!");
@@ -129,7 +108,7 @@ namespace mach_plugin
 						{
 							// The writer is disposed even if writing a row throws, so the file
 							// handle is not left open.
-							if (fn2 != null)  ((IDisposable)fn2).Dispose(); 
+							if (objWriter != null)  objWriter.Dispose(); 
 							
 						}
 						
@@ -189,7 +168,7 @@ namespace mach_plugin
 					}
 					finally
 					{
-						if (objWriter != null) ((IDisposable)objWriter).Dispose(); 
+						if (objWriter != null) objWriter.Dispose(); 
 					}
 				}
 				else 
@@ -216,24 +195,24 @@ namespace mach_plugin
 								j=tempOpList.IndexOf( dgCbo.FormattedValue.ToString() );
 								
 								if (rw.Cells[1].Value != null)
-								{scannedData=rw.Cells[1].Value.ToString();    }
-								else { scannedData = "";  }
+								{cX=rw.Cells[1].Value.ToString();    }
+								else { cX = "";  }
 								
 								if (rw.Cells[2].Value != null)
-								{cOps=rw.Cells[2].Value.ToString();  }
-								else { cOps = ""; }
+								{cY=rw.Cells[2].Value.ToString();  }
+								else { cY = ""; }
 								
 								if (rw.Cells[3].Value != null)
-								{cNums=rw.Cells[3].Value.ToString();  }
-								else { cNums = ""; }
+								{cZ=rw.Cells[3].Value.ToString();  }
+								else { cZ = ""; }
 								
 								if (rw.Cells[4].Value != null)
-								{pvVar=rw.Cells[4].Value.ToString();  }
-								else { pvVar = "";  }
+								{cA=rw.Cells[4].Value.ToString();  }
+								else { cA = "";  }
 								
 								if (rw.Cells[5].Value != null)
-								{pnVar=rw.Cells[5].Value.ToString();    }
-								else { pnVar = "";  }
+								{cB=rw.Cells[5].Value.ToString();    }
+								else { cB = "";  }
 								
 								if (rw.Cells[6].Value != null)
 								{cC=rw.Cells[6].Value.ToString();  }
@@ -244,13 +223,13 @@ namespace mach_plugin
 								else { cF = "";  }
 								// These columns are written in the same order as the other two
 								// save paths: operation index, then cells 1 to 7.
-								objWriter.WriteLine(j.ToString() + "," + scannedData + "," + cOps + "," + cNums + "," + pvVar + "," + pnVar + "," + cC + "," + cF );						
+								objWriter.WriteLine(j.ToString() + "," + cX + "," + cY + "," + cZ + "," + cA + "," + cB + "," + cC + "," + cF );						
 							}
 							MessageBox.Show("Save file successful!");
 						}
 						finally
 						{
-							if (objWriter != null) ((IDisposable)objWriter).Dispose(); 
+							if (objWriter != null) objWriter.Dispose(); 
 						}						
 					}
 					else {MessageBox.Show("Cannot save, File exist!");}
@@ -315,15 +294,15 @@ namespace mach_plugin
 			int i;
 			
 			string cSel; 
-			bool bFeedNButtVal;
-			string dgCbo;
+			bool feedFound;
+			string feed;
 			
 			
 			
 			tchSnippet=""; 
 			//set code sinnipet                  
 			tchSnippet=tchSnippet + txtTchPrefix.Text + "\r\n";
-			bFeedNButtVal =false;
+			feedFound =false;
 			
 			// The last grid row is left out of the output, so it never contributes a move.
 			for  (i = 0; i < dataGridView2.RowCount - 1; i++)
@@ -360,19 +339,19 @@ namespace mach_plugin
 					{tchSnippet = tchSnippet +"C" + rw.Cells[6].Value.ToString() ;  }
 					
 					if ( rw.Cells[7].Value != null)
-					{ dgCbo = rw.Cells[7].Value.ToString();  
+					{ feed = rw.Cells[7].Value.ToString();  
 						// The feed word is written only when the cell has text, and that is also
 						// what marks a feed rate as present for the warning below.
-						if (dgCbo!= "")
+						if (feed!= "")
 						{tchSnippet = tchSnippet +"F" + rw.Cells[7].Value.ToString() ;
-							bFeedNButtVal =true;
+							feedFound =true;
 						}}
 					tchSnippet = tchSnippet +"\r\n"; 
 				} 
 				else  { tchSnippet =  tchSnippet + cSel + "\r\n";}
 			}
 			// The text is still generated when no feed rate is found; the user is only warned.
-			if (!bFeedNButtVal)  System.Windows.Forms.MessageBox.Show("No Feedrate/ Chưa có tốc độ ?");
+			if (!feedFound)  System.Windows.Forms.MessageBox.Show("No Feedrate/ Chưa có tốc độ ?");
 			tchSnippet = tchSnippet + txtTchSurfix.Text + "\r\n";  
 			txtTchGCode.Text=tchSnippet; 
 			// closeFileTrigger is set to true after G-code has been generated.
@@ -446,24 +425,20 @@ namespace mach_plugin
 		}
 		private void btnCutSave_Click(object sender, EventArgs e)
 		{
-			string tchSaveFileName;
+			string cutSaveFileName;
 			StreamWriter objWriter; 
-			StreamWriter fn2;
 			
 			
 			
 			DataRow dtr2;
 			DataRow dtr;
 			
-			dtr2=null;
-			dtr=null;
-			
 			// The DXF tab (2) has no table to save, so nothing is written there.
 			if (tabControl4.SelectedIndex != 2 && System.Windows.Forms.MessageBox.Show("Save file? ", "Confirm!!!",  MessageBoxButtons.YesNo) == DialogResult.Yes)			
 			{
-				tchSaveFileName = lblCutPath.Text; 
+				cutSaveFileName = lblCutPath.Text; 
 				
-				if (!File.Exists(tchSaveFileName))
+				if (!File.Exists(cutSaveFileName))
 				{
 					dlgSaveFile.FileName = "";
 					dlgSaveFile.Filter = "csv files (*.csv)|*.csv|All files (*.*)|*.*";		
@@ -471,10 +446,10 @@ namespace mach_plugin
 					
 					if (dlgSaveFile.FileName != "" && !File.Exists(dlgSaveFile.FileName) )
 					{
-						tchSaveFileName = dlgSaveFile.FileName;
-						lblCutPath.Text= tchSaveFileName;
-						File.Create(tchSaveFileName).Close(); 
-						fn2 =  File.CreateText(tchSaveFileName);
+						cutSaveFileName = dlgSaveFile.FileName;
+						lblCutPath.Text= cutSaveFileName;
+						File.Create(cutSaveFileName).Close(); 
+						objWriter =  File.CreateText(cutSaveFileName);
 						try
 						{
 							// The selected tab decides which table is written and which header is
@@ -483,33 +458,33 @@ namespace mach_plugin
 							{
 								case 0:
 								{
-									fn2.WriteLine("Name,Y,X1,X2");
+									objWriter.WriteLine("Name,Y,X1,X2");
 									for  (int l = 0; l < dataGridView3.Rows.Count; l++)
 									{
 										dtr2 = dtCut.Rows[l];
 										// Every row repeats the same X1 and X2 values from the
 										// text boxes, so all lines in the file share one span.
-										fn2.WriteLine(dtr2[1] + "," + dtr2[2]  + "," + txtCutX1.Text + "," + txtCutX2.Text );
+										objWriter.WriteLine(dtr2[1] + "," + dtr2[2]  + "," + txtCutX1.Text + "," + txtCutX2.Text );
 									}
 								}break;
 								case 1:
 								{
-									fn2.WriteLine("Name,X,Y1,Y2");
+									objWriter.WriteLine("Name,X,Y1,Y2");
 									for  (int l = 0; l < dataGridView4.Rows.Count; l++)
 									{
 										dtr = dtCutVer.Rows[l];
-										fn2.WriteLine(dtr[1] + "," + dtr[2]  + "," + txtCutY1.Text + "," + txtCutY2.Text );
+										objWriter.WriteLine(dtr[1] + "," + dtr[2]  + "," + txtCutY1.Text + "," + txtCutY2.Text );
 									}
 								}break;
 								case 3:
 								{
 									// For generated cuts the columns hold size and quantity per
 									// row, followed by the shared X span.
-									fn2.WriteLine("KichThuoc,SoLuong,X1,X2");
+									objWriter.WriteLine("KichThuoc,SoLuong,X1,X2");
 									for  (int k = 0; k < dataGridView5.Rows.Count; k++)
 									{
 										dtr2 = dtCutGenHoriz.Rows[k];
-										fn2.WriteLine(dtr2[1] + "," + dtr2[2]  + "," + txtCutGenX1.Text + "," + txtCutGenX2.Text );
+										objWriter.WriteLine(dtr2[1] + "," + dtr2[2]  + "," + txtCutGenX1.Text + "," + txtCutGenX2.Text );
 									}
 								}break;
 							}
@@ -518,7 +493,7 @@ namespace mach_plugin
 						}
 						finally
 						{
-							if (fn2 != null)  ((IDisposable)fn2).Dispose(); 
+							if (objWriter != null)  objWriter.Dispose(); 
 						}
 						
 					}
@@ -527,8 +502,8 @@ namespace mach_plugin
 				}
 				else if (System.Windows.Forms.MessageBox.Show("Replace existing file?", "Confirm!!!",  MessageBoxButtons.YesNo) == DialogResult.Yes)			
 				{
-					File.WriteAllText(tchSaveFileName, string.Empty);
-					objWriter = File.AppendText(tchSaveFileName);
+					File.WriteAllText(cutSaveFileName, string.Empty);
+					objWriter = File.AppendText(cutSaveFileName);
 					try
 					{
 						switch (tabControl4.SelectedIndex)
@@ -565,7 +540,7 @@ namespace mach_plugin
 					}
 					finally
 					{
-						if (objWriter != null) ((IDisposable)objWriter).Dispose(); 
+						if (objWriter != null) objWriter.Dispose(); 
 					}
 				}
 				else 
@@ -576,10 +551,10 @@ namespace mach_plugin
 					
 					if (dlgSaveFile.FileName != "" && !File.Exists(dlgSaveFile.FileName) )
 					{
-						tchSaveFileName = dlgSaveFile.FileName;
-						lblCutPath.Text= tchSaveFileName;
-						File.Create(tchSaveFileName).Close(); 
-						objWriter =  File.CreateText(tchSaveFileName);
+						cutSaveFileName = dlgSaveFile.FileName;
+						lblCutPath.Text= cutSaveFileName;
+						File.Create(cutSaveFileName).Close(); 
+						objWriter =  File.CreateText(cutSaveFileName);
 						try
 						{
 							switch (tabControl4.SelectedIndex)
@@ -617,7 +592,7 @@ namespace mach_plugin
 						}
 						finally
 						{
-							if (objWriter != null) ((IDisposable)objWriter).Dispose(); 
+							if (objWriter != null) objWriter.Dispose(); 
 						}						
 					}
 					else {MessageBox.Show("Cannot save, File exist!");}
@@ -629,46 +604,39 @@ namespace mach_plugin
 		}
 		private void btnCutAdd_Click(object sender, EventArgs e)
 		{
-			DataRow dataRow1=null;
-			DataRow dataRow2;
-			DataRow dataRow3;
-			dataRow3=null;
-			dataRow1=null;
+			DataRow dr;
 			
 			switch (tabControl4.SelectedIndex)
 			{
 				case 0:
 				{
-					dataRow2 = dtCut.NewRow();
+					dr = dtCut.NewRow();
 					// A new row is named with its 1-based position, calculated as the row count
 					// plus one before it is added.
-					int num2 = dtCut.Rows.Count + 1;
-					dataRow2[0] = num2.ToString();
+					dr[0] = (dtCut.Rows.Count + 1).ToString();
 					// New value cells start as empty strings, so they must be filled in before a
 					// preview can convert them to numbers.
-					dataRow2[1] = "";
-					dataRow2[2] = "";
-					dtCut.Rows.Add(dataRow2);
+					dr[1] = "";
+					dr[2] = "";
+					dtCut.Rows.Add(dr);
 					UpdateGrdv3();
 				}break;
 				case 1:
 				{
-					dataRow3 = dtCutVer.NewRow();
-					int num3 = dtCutVer.Rows.Count + 1;
-					dataRow3[0] = num3.ToString();
-					dataRow3[1] = "";
-					dataRow3[2] = "";
-					dtCutVer.Rows.Add(dataRow3);
+					dr = dtCutVer.NewRow();
+					dr[0] = (dtCutVer.Rows.Count + 1).ToString();
+					dr[1] = "";
+					dr[2] = "";
+					dtCutVer.Rows.Add(dr);
 					UpdateGrdv4();
 				}break;
 				case 3:
 				{
-					dataRow1 = dtCutGenHoriz.NewRow();
-					int num = dtCutGenHoriz.Rows.Count + 1;
-					dataRow1[0] = num.ToString();
-					dataRow1[1] = "";
-					dataRow1[2] = "";
-					dtCutGenHoriz.Rows.Add(dataRow1);
+					dr = dtCutGenHoriz.NewRow();
+					dr[0] = (dtCutGenHoriz.Rows.Count + 1).ToString();
+					dr[1] = "";
+					dr[2] = "";
+					dtCutGenHoriz.Rows.Add(dr);
 					UpdateGrdv5();
 				}break;
 			}
@@ -676,152 +644,139 @@ namespace mach_plugin
 		}
 		private void tabControl4_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			int i =tabControl4.SelectedIndex;
-			
 		}
 		
 		//build plines
 		private List<DrawObj> InitObjectCutHorizone() 
 		{
 			int i;
-			List<DrawObj> listOjb  =null;    
-			CPolyLine para=null;
-			listOjb = new List<DrawObj>(); 
+			List<DrawObj> lstObj = new List<DrawObj>(); 
 			for (i = 0; i < this.dataGridView3.RowCount; i++)
 			{ 
-				double gfloat =  Convert.ToDouble(this.dataGridView3.Rows[i].Cells["Y"].Value);
-				para = new CPolyLine();
+				double cutY =  Convert.ToDouble(this.dataGridView3.Rows[i].Cells["Y"].Value);
+				CPolyLine pline = new CPolyLine();
 				// Every cut line is a polyline with exactly two vertices.
-				para.m_VertexCount=2;
-				para.InitVertex(2); 
+				pline.m_VertexCount=2;
+				pline.InitVertex(2); 
 				if (chkbCutZigZag.Checked)
 				{
 					// In zig-zag mode, odd rows swap the start and end points, so consecutive
 					// passes run in opposite directions without a return move.
 					if ( (i &1 ) !=0)
-					{para.x[1] = Convert.ToDouble(txtCutX1.Text) ;
-						para.x[0] =  Convert.ToDouble(txtCutX2.Text) ;}
+					{pline.x[1] = Convert.ToDouble(txtCutX1.Text) ;
+						pline.x[0] =  Convert.ToDouble(txtCutX2.Text) ;}
 					else 
-					{para.x[0] =  Convert.ToDouble(txtCutX1.Text) ;
-						para.x[1] =  Convert.ToDouble(txtCutX2.Text) ;}					
+					{pline.x[0] =  Convert.ToDouble(txtCutX1.Text) ;
+						pline.x[1] =  Convert.ToDouble(txtCutX2.Text) ;}					
 				}
 				else 
 				{
-					para.x[0] =  Convert.ToDouble(txtCutX1.Text) ;
-					para.x[1] =  Convert.ToDouble(txtCutX2.Text) ;
+					pline.x[0] =  Convert.ToDouble(txtCutX1.Text) ;
+					pline.x[1] =  Convert.ToDouble(txtCutX2.Text) ;
 				}
-				para.y[0] = gfloat;
-				para.y[1] = gfloat;
-				listOjb.Add(para); 
+				pline.y[0] = cutY;
+				pline.y[1] = cutY;
+				lstObj.Add(pline); 
 			} 
-			return listOjb ; 
+			return lstObj ; 
 		}  
 		
 		private List<DrawObj> InitObjectCutVer() 
 		{
 			int i;
-			List<DrawObj> listOjb  =null;    
-			CPolyLine para=null;
-			listOjb = new List<DrawObj>(); 
+			List<DrawObj> lstObj = new List<DrawObj>(); 
 			for (i = 0; i < this.dataGridView4.RowCount; i++)
 			{ 
-				double gfloat =  Convert.ToDouble(this.dataGridView4.Rows[i].Cells["X"].Value);
-				para = new CPolyLine();
-				para.m_VertexCount=2;
-				para.InitVertex(2); 
+				double cutX =  Convert.ToDouble(this.dataGridView4.Rows[i].Cells["X"].Value);
+				CPolyLine pline = new CPolyLine();
+				pline.m_VertexCount=2;
+				pline.InitVertex(2); 
 				if (chkbCutZigZag.Checked)
 				{
 					// Same alternation as the horizontal cuts, applied along Y for vertical lines.
 					if ( (i &1 ) !=0)
-					{para.y[1] = Convert.ToDouble(txtCutY1.Text) ;
-						para.y[0] =  Convert.ToDouble(txtCutY2.Text) ;}
+					{pline.y[1] = Convert.ToDouble(txtCutY1.Text) ;
+						pline.y[0] =  Convert.ToDouble(txtCutY2.Text) ;}
 					else 
-					{para.y[0] =  Convert.ToDouble(txtCutY1.Text) ;
-						para.y[1] =  Convert.ToDouble(txtCutY2.Text) ;}					
+					{pline.y[0] =  Convert.ToDouble(txtCutY1.Text) ;
+						pline.y[1] =  Convert.ToDouble(txtCutY2.Text) ;}					
 				}
 				else 
 				{
-					para.y[0] =  Convert.ToDouble(txtCutY1.Text) ;
-					para.y[1] =  Convert.ToDouble(txtCutY2.Text) ;
+					pline.y[0] =  Convert.ToDouble(txtCutY1.Text) ;
+					pline.y[1] =  Convert.ToDouble(txtCutY2.Text) ;
 				}
 				
-				para.x[0] = gfloat;
-				para.x[1] = gfloat;
-				listOjb.Add(para); 
+				pline.x[0] = cutX;
+				pline.x[1] = cutX;
+				lstObj.Add(pline); 
 			}
 			
-			return listOjb ;
+			return lstObj ;
 			
 		}  
 		
 		private List<DrawObj> InitObjectCutHorizoneGen() 
 		{    
 			
-			CPolyLine para=null;    
-			List<DrawObj> listOjb  =null; 
-			listOjb = new List<DrawObj>(); 
-			int d4 = 0;
+			List<DrawObj> lstObj = new List<DrawObj>(); 
+			int lineCount = 0;
 			
-			double d3 =0;
-			double toolDia=2;
+			double lineY =0;
 			// The tool diameter is added to each gap, so the spacing between line centres equals
 			// the size plus the cut width.
-			toolDia =  Convert.ToDouble(txtCutGenToolDia.Text);
-			d3 =0 ; 
-			d4=0;
+			double toolDia =  Convert.ToDouble(txtCutGenToolDia.Text);
 			for (int i = 0; i < this.dataGridView5.RowCount ; i++)
 			{
-				int num1;
-				num1=0;
-				
 				// The quantity column is read as an integer. A zero or negative quantity produces
 				// no lines for that row, except that the first row still gets its line at zero.
-				num1 = Convert.ToInt32(dataGridView5.Rows[i].Cells[2].Value);
+				int quantity = Convert.ToInt32(dataGridView5.Rows[i].Cells[2].Value);
 				// The first row gets one extra line so that a line sits at y = 0 before its
 				// counted lines. For example, with tool diameter 2, a first row of size 10 and
 				// quantity 2 gives lines at 0, 12 and 24. A second row of size 5 and quantity 1
 				// then adds a line at 31.
-				if (i==0 )num1=num1+1;
-				double value7 = Convert.ToDouble(dataGridView5.Rows[i].Cells[1].Value);
+				if (i==0 )quantity=quantity+1;
+				double size = Convert.ToDouble(dataGridView5.Rows[i].Cells[1].Value);
 				
-				for (int num5 = 0; num5  <  num1 ; num5++)
+				for (int n = 0; n  <  quantity ; n++)
 				{
-					// d3 carries over between rows, so each line is placed one size plus one tool
-					// diameter above the previous one, and rows stack rather than restart at zero.
-					if ((i==0) && (num5 ==0)) {d3 =0;}
-					else {d3 = d3 + (value7 + toolDia );}
+					// lineY carries over between rows, so each line is placed one size plus one
+					// tool diameter above the previous one, and rows stack rather than restart at
+					// zero.
+					if ((i==0) && (n ==0)) {lineY =0;}
+					else {lineY = lineY + (size + toolDia );}
 					
 					
-					para = new CPolyLine();
+					CPolyLine pline = new CPolyLine();
 					
-					para.m_VertexCount=2;
-					para.InitVertex(2);
+					pline.m_VertexCount=2;
+					pline.InitVertex(2);
 					if (chkbCutZigZag.Checked)
 					{
-						// d4 counts every line drawn across all rows, not just within the current
-						// row. This keeps the zig-zag alternating through row boundaries; it only
-						// advances while zig-zag is checked.
-						if ( (d4 &1 ) !=0)
-						{para.x[1] = Convert.ToDouble(txtCutGenX1.Text) ;
-							para.x[0] =  Convert.ToDouble(txtCutGenX2.Text) ;}
+						// lineCount counts every line drawn across all rows, not just within the
+						// current row. This keeps the zig-zag alternating through row boundaries; it
+						// only advances while zig-zag is checked.
+						if ( (lineCount &1 ) !=0)
+						{pline.x[1] = Convert.ToDouble(txtCutGenX1.Text) ;
+							pline.x[0] =  Convert.ToDouble(txtCutGenX2.Text) ;}
 						else 
-						{para.x[0] =  Convert.ToDouble(txtCutGenX1.Text) ;
-							para.x[1] =  Convert.ToDouble(txtCutGenX2.Text) ;}	
-						d4=d4+1;
+						{pline.x[0] =  Convert.ToDouble(txtCutGenX1.Text) ;
+							pline.x[1] =  Convert.ToDouble(txtCutGenX2.Text) ;}	
+						lineCount=lineCount+1;
 					}
 					else 
 					{
-						para.x[0] =  Convert.ToDouble(txtCutGenX1.Text) ;
-						para.x[1] =  Convert.ToDouble(txtCutGenX2.Text) ;
+						pline.x[0] =  Convert.ToDouble(txtCutGenX1.Text) ;
+						pline.x[1] =  Convert.ToDouble(txtCutGenX2.Text) ;
 					} 
 					
-					para.y[0] = d3;
-					para.y[1] = d3;
+					pline.y[0] = lineY;
+					pline.y[1] = lineY;
 					
-					listOjb.Add(para);						 
+					lstObj.Add(pline);						 
 				}
 			}    
-			return listOjb ;
+			return lstObj ;
 		}  
 		
 		private void btnCutPreview_Click(object sender, EventArgs e)
