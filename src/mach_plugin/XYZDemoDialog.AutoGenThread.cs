@@ -56,9 +56,6 @@ namespace mach_plugin
         private void btnCutDelete_Click(object sender, EventArgs e)
         {
             int index;
-            DataGridViewRow rwg = null;
-            DataGridViewRow rwgver = null;
-            DataGridViewRow rwghoriz = null;
 
             index = tabControl4.SelectedIndex;
             switch(index) 
@@ -70,7 +67,6 @@ namespace mach_plugin
                         {
                             
                             int rowIndex = dataGridView3.SelectedCells[0].RowIndex;
-                            rwg = dataGridView3.Rows[rowIndex];
                             dtCut.Rows.RemoveAt(rowIndex);
                             UpdateGrdv3();
                         }
@@ -82,7 +78,6 @@ namespace mach_plugin
                         if (MessageBox.Show("Are you sure?", "Delete this component?", MessageBoxButtons.YesNo) == DialogResult.Yes)
                         {                            
                             int rowIndexver = dataGridView4.SelectedCells[0].RowIndex;
-                            rwgver = dataGridView4.Rows[rowIndexver];
                             dtCutVer.Rows.RemoveAt(rowIndexver);
                             UpdateGrdv4();
                         }
@@ -94,7 +89,6 @@ namespace mach_plugin
                         if (MessageBox.Show("Are you sure?", "Delete this component?", MessageBoxButtons.YesNo) == DialogResult.Yes)
                         {
                             int rowIndexGenHoriz = dataGridView5.SelectedCells[0].RowIndex;
-                            rwghoriz = dataGridView5.Rows[rowIndexGenHoriz];// lay dong
                             dtCutGenHoriz.Rows.RemoveAt(rowIndexGenHoriz);//Remove dong da chon
                             UpdateGrdv5();
                         }
@@ -482,12 +476,12 @@ namespace mach_plugin
 
                     if (chkbAnyPocket.Checked == true)//pocketing
                     {
-                        double an90 = Convert.ToDouble(txtAnyToolDia.Text) / 2;
+                        double toolRadius = Convert.ToDouble(txtAnyToolDia.Text) / 2;
                         AnyRo = Convert.ToDouble(txtAnyRo.Text);
                         AnyHoleSize = Convert.ToDouble(txtAnyHoleSize.Text);
-                        if (AnyRo < an90)
+                        if (AnyRo < toolRadius)
                         {
-                            AnyRo = an90;
+                            AnyRo = toolRadius;
                             txtAnyRo.Text = AnyRo.ToString("0.##");
                             MessageBox.Show("R1 = tool R?");
                         }

@@ -540,9 +540,7 @@ namespace mach_plugin
         {
             DataRow dr = null;
             dr = dtResult.NewRow();
-            int techinh;
-            techinh = dtResult.Rows.Count + 1;
-            dr[0] = techinh.ToString();
+            dr[0] = (dtResult.Rows.Count + 1).ToString();
             dr[1] = "";
             dr[2] = "";
             dr[3] = "";
@@ -574,7 +572,6 @@ namespace mach_plugin
         
         void btnAnyDelete_Click(object sender, EventArgs e)
         {
-            DataGridViewRow dr = null;
             if (dtResult.Rows.Count > 0)
             {
                 // The selected row is removed from dtResult, the table behind the grid; the grid
@@ -583,7 +580,6 @@ namespace mach_plugin
                 {
                     int rowindex;
                     rowindex = dataGridView1.SelectedCells[0].RowIndex;
-                    dr = dataGridView1.Rows[rowindex];
                     dtResult.Rows.RemoveAt(rowindex);
                     UpdateGrdv();
                 }
@@ -636,12 +632,12 @@ namespace mach_plugin
                     {
                         // Pocket corner radius may not be below the tool radius. For example, tool
                         // dia 6 gives 3, so R1 = 2 is raised to 3 and written back as "3".
-                        double tempdia = (Convert.ToDouble(txtAnyToolDia.Text))/2.0;
+                        double toolRadius = (Convert.ToDouble(txtAnyToolDia.Text))/2.0;
                         AnyRo = Convert.ToDouble(txtAnyRo.Text);
                         AnyHoleSize = Convert.ToDouble(txtAnyHoleSize.Text);
-                        if (AnyRo < tempdia)
+                        if (AnyRo < toolRadius)
                         {
-                            AnyRo = tempdia;
+                            AnyRo = toolRadius;
                             txtAnyRo.Text = AnyRo.ToString("0.##");
                             MessageBox.Show("R1 = tool R?");
                         }
@@ -774,12 +770,12 @@ namespace mach_plugin
             {
                 if(chkbAnyPocket.Checked == true)
                 {
-                    double tempdia = (Convert.ToDouble(txtAnyToolDia.Text)) / 2.0;
+                    double toolRadius = (Convert.ToDouble(txtAnyToolDia.Text)) / 2.0;
                     AnyRo = Convert.ToDouble(txtAnyRo.Text);
                     AnyHoleSize = Convert.ToDouble(txtAnyHoleSize.Text);
-                    if (AnyRo < tempdia)
+                    if (AnyRo < toolRadius)
                     {
-                        AnyRo = tempdia;
+                        AnyRo = toolRadius;
                         txtAnyRo.Text = AnyRo.ToString("0.##");
                         MessageBox.Show("R1 = tool R?");
                     }
