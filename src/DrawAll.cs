@@ -7,78 +7,58 @@ public class DrawAll
 {
 	public double GetMaxX(List<DrawObj> lstObj)
 	{
-		double result;
-		checked
+		// An empty list returns -99999. The Min counterparts return 99999, so an empty list
+		// gives a negative span.
+		double max = -99999.0;
+		for (int i = 0; i < lstObj.Count; i++)
 		{
-			// An empty list returns -99999. The Min counterparts return 99999, so an empty list
-			// gives a negative span.
-			double max = -99999.0;
-			for (int i = 0; i < lstObj.Count; i++)
+			if (lstObj[i].MaxX() > max)
 			{
-				if (lstObj[i].MaxX() > max)
-				{
-					// MaxX is called a second time for the winner, so for polylines the arc
-					// centres are recomputed.
-					max = lstObj[i].MaxX();
-				}
+				// MaxX is called a second time for the winner, so for polylines the arc
+				// centres are recomputed.
+				max = lstObj[i].MaxX();
 			}
-			result = max;
 		}
-		return result;
+		return max;
 	}
 
 	public double GetMaxY(List<DrawObj> lstObj)
 	{
-		double result;
-		checked
+		double max = -99999.0;
+		for (int i = 0; i < lstObj.Count; i++)
 		{
-			double max = -99999.0;
-			for (int i = 0; i < lstObj.Count; i++)
+			if (lstObj[i].MaxY() > max)
 			{
-				if (lstObj[i].MaxY() > max)
-				{
-					max = lstObj[i].MaxY();
-				}
+				max = lstObj[i].MaxY();
 			}
-			result = max;
 		}
-		return result;
+		return max;
 	}
 
 	public double GetMinX(List<DrawObj> lstObj)
 	{
-		double result;
-		checked
+		double min = 99999.0;
+		for (int i = 0; i < lstObj.Count; i++)
 		{
-			double min = 99999.0;
-			for (int i = 0; i < lstObj.Count; i++)
+			if (lstObj[i].MinX() < min)
 			{
-				if (lstObj[i].MinX() < min)
-				{
-					min = lstObj[i].MinX();
-				}
+				min = lstObj[i].MinX();
 			}
-			result = min;
 		}
-		return result;
+		return min;
 	}
 
 	public double GetMinY(List<DrawObj> lstObj)
 	{
-		double result;
-		checked
+		double min = 99999.0;
+		for (int i = 0; i < lstObj.Count; i++)
 		{
-			double min = 99999.0;
-			for (int i = 0; i < lstObj.Count; i++)
+			if (lstObj[i].MinY() < min)
 			{
-				if (lstObj[i].MinY() < min)
-				{
-					min = lstObj[i].MinY();
-				}
+				min = lstObj[i].MinY();
 			}
-			result = min;
 		}
-		return result;
+		return min;
 	}
 
 	/// <summary>
@@ -112,8 +92,6 @@ public class DrawAll
 		{
 			// The drawing is centred in the bitmap, wherever the box stands in its parent.
 			Rectangle rectangle = new Rectangle(pbx.Location.X, pbx.Location.Y, pbx.Width, pbx.Height);
-			int y = pbx.Location.Y;
-			int width = pbx.Width;
 			int height = pbx.Height;
 			double maxX = this.GetMaxX(lstObj);
 			double maxY = this.GetMaxY(lstObj);
@@ -132,17 +110,13 @@ public class DrawAll
 			{
 				if (spanX != 0.0)
 				{
-					scale = Math.Min(((double)pbx.Width - 30.0) / spanX, ((double)pbx.Height - 30.0) / spanY);
+					scale = Math.Min((pbx.Width - 30.0) / spanX, (pbx.Height - 30.0) / spanY);
 				}
 			}
 			else if (spanY != 0.0)
 			{
-				scale = Math.Min(((double)pbx.Width - 30.0) / spanX, ((double)pbx.Height - 30.0) / spanY);
+				scale = Math.Min((pbx.Width - 30.0) / spanX, (pbx.Height - 30.0) / spanY);
 			}
-			rectangle.X = pbx.Location.X;
-			rectangle.Y = y;
-			rectangle.Width = width;
-			rectangle.Height = height;
 			int centerX = rectangle.Width / 2;
 			int centerY = rectangle.Height / 2;
 			font = new Font("Arial", 8f, FontStyle.Bold);
@@ -153,8 +127,8 @@ public class DrawAll
 			{
 			case 1:
 				{
-					float textX = (float)(centerX - 34);
-					float textY = (float)(centerY - 16);
+					float textX = centerX - 34;
+					float textY = centerY - 16;
 					graphics.DrawArc(redPen, centerX - 2, centerY - 2, 4, 4, 0, 360);
 					graphics.DrawLine(redPen, centerX, 0, centerX, rectangle.Height);
 					graphics.DrawLine(redPen, 0, centerY, rectangle.Width, centerY);
@@ -165,10 +139,10 @@ public class DrawAll
 				{
 					// This casts the first entry to CDrill whatever its otype is, so mode 2
 					// requires the list to start with a drill.
-					float hairX = (float)((double)centerX + (((CDrill)lstObj[0]).center.X - midX) * scale);
+					float hairX = (float)(centerX + (((CDrill)lstObj[0]).center.X - midX) * scale);
 					// Y is flipped by subtracting from the bitmap height, because drawing Y grows
 					// up and screen Y grows down.
-					float hairY = (float)((double)height - ((double)centerY + (((CDrill)lstObj[0]).center.Y - midY) * scale));
+					float hairY = (float)(height - (centerY + (((CDrill)lstObj[0]).center.Y - midY) * scale));
 					graphics.DrawArc(redPen, (int)Math.Floor((float)(hairX - 2.0)), (int)Math.Floor((float)(hairY - 2.0)), 4, 4, 0, 360);
 					graphics.DrawLine(redPen, (int)Math.Floor(hairX), 0, (int)Math.Floor(hairX), rectangle.Height);
 					graphics.DrawLine(redPen, 0, (int)Math.Floor(hairY), rectangle.Width, (int)Math.Floor(hairY));
@@ -242,8 +216,6 @@ public class DrawAll
 		else
 		{
 			Rectangle rectangle = new Rectangle(pbx.Location.X, pbx.Location.Y, pbx.Width, pbx.Height);
-			int y = pbx.Location.Y;
-			int width = pbx.Width;
 			int height = pbx.Height;
 			// The extents are widened by R2 on every side so that the outer rings fit within the
 			// scaled view.
@@ -260,17 +232,13 @@ public class DrawAll
 			{
 				if (spanX != 0.0)
 				{
-					scale = Math.Min(((double)pbx.Width - 30.0) / spanX, ((double)pbx.Height - 30.0) / spanY);
+					scale = Math.Min((pbx.Width - 30.0) / spanX, (pbx.Height - 30.0) / spanY);
 				}
 			}
 			else if (spanY != 0.0)
 			{
-				scale = Math.Min(((double)pbx.Width - 30.0) / spanX, ((double)pbx.Height - 30.0) / spanY);
+				scale = Math.Min((pbx.Width - 30.0) / spanX, (pbx.Height - 30.0) / spanY);
 			}
-			rectangle.X = pbx.Location.X;
-			rectangle.Y = y;
-			rectangle.Width = width;
-			rectangle.Height = height;
 			int centerX = rectangle.Width / 2;
 			int centerY = rectangle.Height / 2;
 			font = new Font("Arial", 8f, FontStyle.Bold);
@@ -281,8 +249,8 @@ public class DrawAll
 			{
 			case 1:
 				{
-					float textX = (float)(centerX - 34);
-					float textY = (float)(centerY - 16);
+					float textX = centerX - 34;
+					float textY = centerY - 16;
 					graphics.DrawArc(redPen, centerX - 2, centerY - 2, 4, 4, 0, 360);
 					graphics.DrawLine(redPen, centerX, 0, centerX, rectangle.Height);
 					graphics.DrawLine(redPen, 0, centerY, rectangle.Width, centerY);
@@ -291,8 +259,8 @@ public class DrawAll
 				}
 			case 2:
 				{
-					float hairX = (float)((double)centerX + (((CDrill)lstObj[0]).center.X - midX) * scale);
-					float hairY = (float)((double)height - ((double)centerY + (((CDrill)lstObj[0]).center.Y - midY) * scale));
+					float hairX = (float)(centerX + (((CDrill)lstObj[0]).center.X - midX) * scale);
+					float hairY = (float)(height - (centerY + (((CDrill)lstObj[0]).center.Y - midY) * scale));
 					graphics.DrawArc(redPen, (int)Math.Floor((float)(hairX - 2.0)), (int)Math.Floor((float)(hairY - 2.0)), 4, 4, 0, 360);
 					graphics.DrawLine(redPen, (int)Math.Floor(hairX), 0, (int)Math.Floor(hairX), rectangle.Height);
 					graphics.DrawLine(redPen, 0, (int)Math.Floor(hairY), rectangle.Width, (int)Math.Floor(hairY));
@@ -359,17 +327,10 @@ public class DrawAll
 	{
 		Bitmap bitmap = null;
 		Graphics graphics = null;
-		Pen redPen = null;
 		Pen bluePen = null;
-		Font font = null;
-		SolidBrush solidBrush = null;
-		StringFormat stringFormat = null;
-		string text = null;
 		bitmap = new Bitmap(pbx.Width, pbx.Height);
 		graphics = Graphics.FromImage(bitmap);
 		graphics.Clear(Color.White);
-		redPen = new Pen(Color.Red);
-		redPen.Width = 1f;
 		bluePen = new Pen(Color.Blue);
 		bluePen.Width = 2f;
 		Bitmap result;
@@ -380,8 +341,6 @@ public class DrawAll
 		else
 		{
 			Rectangle rectangle = new Rectangle(pbx.Location.X, pbx.Location.Y, pbx.Width, pbx.Height);
-			int y = pbx.Location.Y;
-			int width = pbx.Width;
 			int height = pbx.Height;
 			double maxX = this.GetMaxX(lstObj);
 			double maxY = this.GetMaxY(lstObj);
@@ -396,46 +355,36 @@ public class DrawAll
 			{
 				if (spanX != 0.0)
 				{
-					scale = Math.Min(((double)pbx.Width - 30.0) / spanX, ((double)pbx.Height - 30.0) / spanY);
+					scale = Math.Min((pbx.Width - 30.0) / spanX, (pbx.Height - 30.0) / spanY);
 				}
 			}
 			else if (spanY != 0.0)
 			{
-				scale = Math.Min(((double)pbx.Width - 30.0) / spanX, ((double)pbx.Height - 30.0) / spanY);
+				scale = Math.Min((pbx.Width - 30.0) / spanX, (pbx.Height - 30.0) / spanY);
 			}
-			rectangle.X = pbx.Location.X;
-			rectangle.Y = y;
-			rectangle.Width = width;
-			rectangle.Height = height;
 			int centerX = rectangle.Width / 2;
 			int centerY = rectangle.Height / 2;
-			font = new Font("Arial", 8f, FontStyle.Bold);
-			solidBrush = new SolidBrush(Color.DeepPink);
-			stringFormat = new StringFormat();
-			text = "Xc=@  Yc=@";
 			for (int i = 0; i < lstObj.Count; i++)
 			{
 				if (lstObj[i].otype == objtype.LINE)
 				{
-					double startX = (double)((CLine)lstObj[i]).P1.X - midX;
-					double startY = (double)((CLine)lstObj[i]).P1.Y - midY;
-					double endX = (double)((CLine)lstObj[i]).P2.X - midX;
-					double endY = (double)((CLine)lstObj[i]).P2.Y - midY;
+					double startX = ((CLine)lstObj[i]).P1.X - midX;
+					double startY = ((CLine)lstObj[i]).P1.Y - midY;
+					double endX = ((CLine)lstObj[i]).P2.X - midX;
+					double endY = ((CLine)lstObj[i]).P2.Y - midY;
 					// Truncating with (int) rounds toward zero, unlike the Math.Floor used for
 					// circles, so negative coordinates snap differently.
-					int x1 = (int)(startX * scale + (double)centerX);
-					int y1 = (int)((double)height - (startY * scale + (double)centerY));
-					int x2 = (int)(endX * scale + (double)centerX);
-					int y2 = (int)((double)height - (endY * scale + (double)centerY));
+					int x1 = (int)(startX * scale + centerX);
+					int y1 = (int)(height - (startY * scale + centerY));
+					int x2 = (int)(endX * scale + centerX);
+					int y2 = (int)(height - (endY * scale + centerY));
 					graphics.DrawLine(bluePen, x1, y1, x2, y2);
 				}
 			}
 			result = bitmap;
 		}
 		graphics.Dispose();
-		redPen.Dispose();
 		bluePen.Dispose();
-		if (font != null) { font.Dispose(); solidBrush.Dispose(); stringFormat.Dispose(); }
 		return result;
 	}
 
@@ -447,20 +396,13 @@ public class DrawAll
 	{
 		Bitmap bitmap = null;
 		Graphics graphics = null;
-		Pen redPen = null;
 		Pen bluePen = null;
-		Font font = null;
-		SolidBrush solidBrush = null;
-		StringFormat stringFormat = null;
-		string text = null;
 		UnitPoint start = null;
 		UnitPoint end = null;
 		UnitPoint center = null;
 		bitmap = new Bitmap(pbx.Width, pbx.Height);
 		graphics = Graphics.FromImage(bitmap);
 		graphics.Clear(Color.White);
-		redPen = new Pen(Color.Red);
-		redPen.Width = 1f;
 		bluePen = new Pen(Color.Blue);
 		bluePen.Width = 2f;
 		Bitmap result;
@@ -471,8 +413,6 @@ public class DrawAll
 		else
 		{
 			Rectangle rectangle = new Rectangle(pbx.Location.X, pbx.Location.Y, pbx.Width, pbx.Height);
-			int y = pbx.Location.Y;
-			int width = pbx.Width;
 			int height = pbx.Height;
 			double maxX = this.GetMaxX(lstObj);
 			double maxY = this.GetMaxY(lstObj);
@@ -487,23 +427,15 @@ public class DrawAll
 			{
 				if (spanX != 0.0)
 				{
-					scale = Math.Min(((double)pbx.Width - 30.0) / spanX, ((double)pbx.Height - 30.0) / spanY);
+					scale = Math.Min((pbx.Width - 30.0) / spanX, (pbx.Height - 30.0) / spanY);
 				}
 			}
 			else if (spanY != 0.0)
 			{
-				scale = Math.Min(((double)pbx.Width - 30.0) / spanX, ((double)pbx.Height - 30.0) / spanY);
+				scale = Math.Min((pbx.Width - 30.0) / spanX, (pbx.Height - 30.0) / spanY);
 			}
-			rectangle.X = pbx.Location.X;
-			rectangle.Y = y;
-			rectangle.Width = width;
-			rectangle.Height = height;
 			int centerX = rectangle.Width / 2;
 			int centerY = rectangle.Height / 2;
-			font = new Font("Arial", 8f, FontStyle.Bold);
-			solidBrush = new SolidBrush(Color.DeepPink);
-			stringFormat = new StringFormat();
-			text = "Xc=@  Yc=@";
 			for (int i = 0; i < lstObj.Count; i++)
 			{
 				if (lstObj[i].otype == objtype.PolyLine)
@@ -520,7 +452,7 @@ public class DrawAll
 							start = new UnitPoint(((CPolyLine)lstObj[i]).x[j], ((CPolyLine)lstObj[i]).y[j]);
 							end = new UnitPoint(((CPolyLine)lstObj[i]).x[j + 1], ((CPolyLine)lstObj[i]).y[j + 1]);
 							center = new UnitPoint((start.X + end.X - (end.Y - start.Y) * factor) / 2.0, (start.Y + end.Y + (end.X - start.X) * factor) / 2.0);
-							double radius = (double)Util.Distance(start, center, true);
+							double radius = Util.Distance(start, center, true);
 							double sweep = 360.0;
 							double startAngle = Util.RadToDegree(Util.LineAngleR(center, start, 0.0));
 							double endAngle = Util.RadToDegree(Util.LineAngleR(center, end, 0.0));
@@ -565,7 +497,7 @@ public class DrawAll
 							}
 							// Both angles are negated because the Y axis is flipped on screen,
 							// while GDI+ measures angles clockwise.
-							graphics.DrawArc(bluePen, rect, (float)(-(double)startAngle), (float)(-(double)sweep));
+							graphics.DrawArc(bluePen, rect, (float)(-startAngle), (float)(-sweep));
 						}
 						else
 						{
@@ -573,10 +505,10 @@ public class DrawAll
 							double startY = ((CPolyLine)lstObj[i]).y[j] - midY;
 							double endX = ((CPolyLine)lstObj[i]).x[j + 1] - midX;
 							double endY = ((CPolyLine)lstObj[i]).y[j + 1] - midY;
-							int x1 = (int)(startX * scale + (double)centerX);
-							int y1 = (int)((double)height - (startY * scale + (double)centerY));
-							int x2 = (int)(endX * scale + (double)centerX);
-							int y2 = (int)((double)height - (endY * scale + (double)centerY));
+							int x1 = (int)(startX * scale + centerX);
+							int y1 = (int)(height - (startY * scale + centerY));
+							int x2 = (int)(endX * scale + centerX);
+							int y2 = (int)(height - (endY * scale + centerY));
 							graphics.DrawLine(bluePen, x1, y1, x2, y2);
 						}
 					}
@@ -585,9 +517,7 @@ public class DrawAll
 			result = bitmap;
 		}
 		graphics.Dispose();
-		redPen.Dispose();
 		bluePen.Dispose();
-		if (font != null) { font.Dispose(); solidBrush.Dispose(); stringFormat.Dispose(); }
 		return result;
 	}
 }
