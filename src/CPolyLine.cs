@@ -53,193 +53,173 @@ internal class CPolyLine : DrawObj, IDisposable
 
 	public override double MaxX()
 	{
-		double result;
-		checked
+		int i = 0;
+		// With no vertices the loop never runs and this sentinel of -99999 is returned
+		// unchanged.
+		double max = -99999.0;
+		UnitPoint start = null;
+		UnitPoint end = null;
+		UnitPoint center = null;
+		while (i < this.m_VertexCount)
 		{
-			int i = 0;
-			// With no vertices the loop never runs and this sentinel of -99999 is returned
-			// unchanged.
-			double max = -99999.0;
-			UnitPoint start = null;
-			UnitPoint end = null;
-			UnitPoint center = null;
-			while ((long)i < (long)((ulong)this.m_VertexCount))
+			double bulge = this.b[i];
+			if (bulge != 0.0)
 			{
-				double bulge = this.b[i];
-				if (bulge != 0.0)
+				// A bulge on the last vertex has no following vertex to form an arc with, so
+				// only the vertex itself is counted.
+				if (i < this.m_VertexCount - 1u)
 				{
-					// A bulge on the last vertex has no following vertex to form an arc with, so
-					// only the vertex itself is counted.
-					if ((long)i < (long)((ulong)(this.m_VertexCount - 1u)))
+					// Bulge b is the tangent of a quarter of the arc's included angle, so this
+					// factor places the arc centre on the chord's perpendicular bisector. For
+					// b = 1 (a half circle) the factor is 0 and the centre is the chord
+					// midpoint.
+					double factor = (1.0 / bulge - bulge) / 2.0;
+					start = new UnitPoint(this.x[i], this.y[i]);
+					end = new UnitPoint(this.x[i + 1], this.y[i + 1]);
+					center = new UnitPoint((start.X + end.X - (end.Y - start.Y) * factor) / 2.0, (start.Y + end.Y + (end.X - start.X) * factor) / 2.0);
+					double radius = Util.Distance(start, center, true);
+					// The extent is taken from the arc centre plus the full radius, so it
+					// can overshoot the arc's real reach when the arc does not pass its
+					// rightmost point.
+					double extent = center.X + radius;
+					if (extent > max)
 					{
-						// Bulge b is the tangent of a quarter of the arc's included angle, so this
-						// factor places the arc centre on the chord's perpendicular bisector. For
-						// b = 1 (a half circle) the factor is 0 and the centre is the chord
-						// midpoint.
-						double factor = (1.0 / bulge - bulge) / 2.0;
-						start = new UnitPoint(this.x[i], this.y[i]);
-						end = new UnitPoint(this.x[i + 1], this.y[i + 1]);
-						center = new UnitPoint((start.X + end.X - (end.Y - start.Y) * factor) / 2.0, (start.Y + end.Y + (end.X - start.X) * factor) / 2.0);
-						double radius = Util.Distance(start, center, true);
-						// The extent is taken from the arc centre plus the full radius, so it
-						// can overshoot the arc's real reach when the arc does not pass its
-						// rightmost point.
-						double extent = center.X + radius;
-						if (extent > max)
-						{
-							max = extent;
-						}
-					}
-					else if (this.x[i] > max)
-					{
-						max = this.x[i];
+						max = extent;
 					}
 				}
 				else if (this.x[i] > max)
 				{
 					max = this.x[i];
 				}
-				i++;
 			}
-			result = max;
+			else if (this.x[i] > max)
+			{
+				max = this.x[i];
+			}
+			i++;
 		}
-		return result;
+		return max;
 	}
 
 	public override double MaxY()
 	{
-		double result;
-		checked
+		int i = 0;
+		double max = -99999.0;
+		UnitPoint start = null;
+		UnitPoint end = null;
+		UnitPoint center = null;
+		while (i < this.m_VertexCount)
 		{
-			int i = 0;
-			double max = -99999.0;
-			UnitPoint start = null;
-			UnitPoint end = null;
-			UnitPoint center = null;
-			while ((long)i < (long)((ulong)this.m_VertexCount))
+			double bulge = this.b[i];
+			if (bulge != 0.0)
 			{
-				double bulge = this.b[i];
-				if (bulge != 0.0)
+				if (i < this.m_VertexCount - 1u)
 				{
-					if ((long)i < (long)((ulong)(this.m_VertexCount - 1u)))
+					double factor = (1.0 / bulge - bulge) / 2.0;
+					start = new UnitPoint(this.x[i], this.y[i]);
+					end = new UnitPoint(this.x[i + 1], this.y[i + 1]);
+					center = new UnitPoint((start.X + end.X - (end.Y - start.Y) * factor) / 2.0, (start.Y + end.Y + (end.X - start.X) * factor) / 2.0);
+					double radius = Util.Distance(start, center, true);
+					double extent = center.Y + radius;
+					if (extent > max)
 					{
-						double factor = (1.0 / bulge - bulge) / 2.0;
-						start = new UnitPoint(this.x[i], this.y[i]);
-						end = new UnitPoint(this.x[i + 1], this.y[i + 1]);
-						center = new UnitPoint((start.X + end.X - (end.Y - start.Y) * factor) / 2.0, (start.Y + end.Y + (end.X - start.X) * factor) / 2.0);
-						double radius = Util.Distance(start, center, true);
-						double extent = center.Y + radius;
-						if (extent > max)
-						{
-							max = extent;
-						}
-					}
-					else if (this.y[i] > max)
-					{
-						max = this.y[i];
+						max = extent;
 					}
 				}
 				else if (this.y[i] > max)
 				{
 					max = this.y[i];
 				}
-				i++;
 			}
-			result = max;
+			else if (this.y[i] > max)
+			{
+				max = this.y[i];
+			}
+			i++;
 		}
-		return result;
+		return max;
 	}
 
 	public override double MinX()
 	{
-		double result;
-		checked
+		int i = 0;
+		// With no vertices the loop never runs and this sentinel of 99999 is returned
+		// unchanged.
+		double min = 99999.0;
+		UnitPoint start = null;
+		UnitPoint end = null;
+		UnitPoint center = null;
+		while (i < this.m_VertexCount)
 		{
-			int i = 0;
-			// With no vertices the loop never runs and this sentinel of 99999 is returned
-			// unchanged.
-			double min = 99999.0;
-			UnitPoint start = null;
-			UnitPoint end = null;
-			UnitPoint center = null;
-			while ((long)i < (long)((ulong)this.m_VertexCount))
+			double bulge = this.b[i];
+			if (bulge != 0.0)
 			{
-				double bulge = this.b[i];
-				if (bulge != 0.0)
+				if (i < this.m_VertexCount - 1u)
 				{
-					if ((long)i < (long)((ulong)(this.m_VertexCount - 1u)))
+					double factor = (1.0 / bulge - bulge) / 2.0;
+					start = new UnitPoint(this.x[i], this.y[i]);
+					end = new UnitPoint(this.x[i + 1], this.y[i + 1]);
+					center = new UnitPoint((start.X + end.X - (end.Y - start.Y) * factor) / 2.0, (start.Y + end.Y + (end.X - start.X) * factor) / 2.0);
+					double radius = Util.Distance(start, center, true);
+					// This mirrors MaxX: the arc centre minus the full radius, which can lie
+					// below the arc's true minimum.
+					double extent = center.X - radius;
+					if (extent < min)
 					{
-						double factor = (1.0 / bulge - bulge) / 2.0;
-						start = new UnitPoint(this.x[i], this.y[i]);
-						end = new UnitPoint(this.x[i + 1], this.y[i + 1]);
-						center = new UnitPoint((start.X + end.X - (end.Y - start.Y) * factor) / 2.0, (start.Y + end.Y + (end.X - start.X) * factor) / 2.0);
-						double radius = Util.Distance(start, center, true);
-						// This mirrors MaxX: the arc centre minus the full radius, which can lie
-						// below the arc's true minimum.
-						double extent = center.X - radius;
-						if (extent < min)
-						{
-							min = extent;
-						}
-					}
-					else if (this.x[i] < min)
-					{
-						min = this.x[i];
+						min = extent;
 					}
 				}
 				else if (this.x[i] < min)
 				{
 					min = this.x[i];
 				}
-				i++;
 			}
-			result = min;
+			else if (this.x[i] < min)
+			{
+				min = this.x[i];
+			}
+			i++;
 		}
-		return result;
+		return min;
 	}
 
 	public override double MinY()
 	{
-		double result;
-		checked
+		int i = 0;
+		double min = 99999.0;
+		UnitPoint start = null;
+		UnitPoint end = null;
+		UnitPoint center = null;
+		while (i < this.m_VertexCount)
 		{
-			int i = 0;
-			double min = 99999.0;
-			UnitPoint start = null;
-			UnitPoint end = null;
-			UnitPoint center = null;
-			while ((long)i < (long)((ulong)this.m_VertexCount))
+			double bulge = this.b[i];
+			if (bulge != 0.0)
 			{
-				double bulge = this.b[i];
-				if (bulge != 0.0)
+				if (i < this.m_VertexCount - 1u)
 				{
-					if ((long)i < (long)((ulong)(this.m_VertexCount - 1u)))
+					double factor = (1.0 / bulge - bulge) / 2.0;
+					start = new UnitPoint(this.x[i], this.y[i]);
+					end = new UnitPoint(this.x[i + 1], this.y[i + 1]);
+					center = new UnitPoint((start.X + end.X - (end.Y - start.Y) * factor) / 2.0, (start.Y + end.Y + (end.X - start.X) * factor) / 2.0);
+					double radius = Util.Distance(start, center, true);
+					double extent = center.Y - radius;
+					if (extent < min)
 					{
-						double factor = (1.0 / bulge - bulge) / 2.0;
-						start = new UnitPoint(this.x[i], this.y[i]);
-						end = new UnitPoint(this.x[i + 1], this.y[i + 1]);
-						center = new UnitPoint((start.X + end.X - (end.Y - start.Y) * factor) / 2.0, (start.Y + end.Y + (end.X - start.X) * factor) / 2.0);
-						double radius = Util.Distance(start, center, true);
-						double extent = center.Y - radius;
-						if (extent < min)
-						{
-							min = extent;
-						}
-					}
-					else if (this.y[i] < min)
-					{
-						min = this.y[i];
+						min = extent;
 					}
 				}
 				else if (this.y[i] < min)
 				{
 					min = this.y[i];
 				}
-				i++;
 			}
-			result = min;
+			else if (this.y[i] < min)
+			{
+				min = this.y[i];
+			}
+			i++;
 		}
-		return result;
+		return min;
 	}
 
 	protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

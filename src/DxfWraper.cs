@@ -22,26 +22,22 @@ internal partial class DxfWraper : IDisposable
 
 	public unsafe uint LineCount()
 	{
-		uint result = NativeHelpers.DxfLineCount(this._dxf);
-		return result;
+		return NativeHelpers.DxfLineCount(this._dxf);
 	}
 
 	public unsafe uint PolyLineCount()
 	{
-		uint result = NativeHelpers.DxfPolyLineCount(this._dxf);
-		return result;
+		return NativeHelpers.DxfPolyLineCount(this._dxf);
 	}
 
 	public unsafe uint CircleCount()
 	{
-		uint result = NativeHelpers.DxfCircleCount(this._dxf);
-		return result;
+		return NativeHelpers.DxfCircleCount(this._dxf);
 	}
 
 	public unsafe uint ArcCount()
 	{
-		uint result = NativeHelpers.DxfArcCount(this._dxf);
-		return result;
+		return NativeHelpers.DxfArcCount(this._dxf);
 	}
 
 	/// <summary>

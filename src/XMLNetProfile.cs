@@ -29,7 +29,6 @@ public class XMLNetProfile
     public bool Load()
     {
         bool returnValue;
-        XmlException exception = null;
 
         returnValue = true;
 
@@ -38,7 +37,6 @@ public class XMLNetProfile
             profileDocument.XmlResolver = null;
             profileDocument.Load(profileFileSpec);
         } catch (XmlException e) {
-            exception = e; 
             MessageBox.Show("Warning - " + e.Message, "XMLNetProfile");
             returnValue = false;
         } catch (System.IO.FileNotFoundException) {
@@ -53,7 +51,6 @@ public class XMLNetProfile
     {
         XmlTextWriter xmlTextWriter = null;
         bool returnValue;
-        XmlException exception = null;
 
         returnValue = true;
 
@@ -65,7 +62,6 @@ public class XMLNetProfile
             profileDocument.WriteContentTo(xmlTextWriter);
             xmlTextWriter.Close();
         } catch (XmlException e) {
-            exception = e; 
             MessageBox.Show("Warning - " + e.Message, "XMLNetProfile");
             returnValue = false;
         }
@@ -227,8 +223,8 @@ public class XMLNetProfile
                 }
             }
         }
-        if ((object)enumerator is IDisposable)
-            ((IDisposable)(object)enumerator).Dispose();
+        if (enumerator is IDisposable)
+            ((IDisposable)enumerator).Dispose();
         returnValue = currentNode;
 
         return returnValue;
